@@ -1,0 +1,10 @@
+namespace dornevel.Services
+{
+    /// <summary>
+    /// Shows a full-screen interstitial ad.
+    /// </summary>
+    public interface IInterstitial
+    {
+        void ShowInterstitial();
+    }
+}

@@ -1,0 +1,6 @@
+namespace TalriRel {
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+        public Resource() : base()
+        {
+        }}
+}
