@@ -1,12 +1,14 @@
+using System;
+
 namespace MobileWebApiLibrary
 {
     public class ServicesConstants
     {
         /// <summary>
         /// Every endpoint path below is relative and gets appended to this base, so it must keep
-        /// its trailing slash.
+        /// its trailing slash. The setting CONTENT_API_BASE_URL overrides it.
         /// </summary>
-        public static readonly string BaseUrl = "https://content-gateway.example/api/";
+        public static readonly string BaseUrl = Environment.GetEnvironmentVariable("CONTENT_API_BASE_URL") ?? "https://content-gateway.example/api/";
         
         /// <summary>
         /// Each value is a path under BaseUrl with no leading slash; ApiService joins them by plain

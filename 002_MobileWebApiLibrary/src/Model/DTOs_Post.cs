@@ -219,7 +219,7 @@ namespace MobileWebApiLibrary.Model
                                 // Removes the end's AM/PM marker from the start time when they
                                 // match, e.g. "7 - 9 PM".
                                 s += string.Format(", {0} - {1}",
-                                    d1.ToString("h:mm tt").Replace(d2.ToString("tt"), ""),
+                                    d1.ToString("h:mm tt").Replace(d2.ToString(" tt"), ""),
                                     d2.ToString("h:mm tt"));
                             }
                         }

@@ -731,8 +731,7 @@ namespace MobileWebApiLibrary.Service
         }
 
         /// <summary>
-        /// The id is always added as "?id=", so with other parameters present the URL gets a second
-        /// '?'.
+        /// The id is added as one more query pair.
         /// </summary>
         public async Task<bool> DeleteDataApiAsync(string url, Dictionary<string, string> parameters, int id)
         {
@@ -750,9 +749,7 @@ namespace MobileWebApiLibrary.Service
                     }
                 }
 
-                // The second '?' only looks like a separator; a server sees "&?id=5" as part of
-                // the query, so the id key is not plain "id".
-                url = ServicesConstants.BaseUrl + url + "?id=" + id;
+                url = ServicesConstants.BaseUrl + url + (parameters.Count > 0 ? "" : "?") + "id=" + id;
 
                 var result = await client.DeleteAsync(url);
 
@@ -782,7 +779,7 @@ namespace MobileWebApiLibrary.Service
 
 
         /// <summary>
-        /// The list is concatenated with string +, which appends its ToString() text, not the ids.
+        /// Each id is added as its own "id" query pair.
         /// </summary>
         public async Task<bool> DeleteDataApiAsync(string url, Dictionary<string, string> parameters,  List<int> ids)
         {
@@ -798,7 +795,7 @@ namespace MobileWebApiLibrary.Service
                     }
                 }
 
-                url = ServicesConstants.BaseUrl + url + "?id=" + ids;
+                url = ServicesConstants.BaseUrl + url + (parameters.Count > 0 ? "" : "?") + "id=" + string.Join("&id=", ids);
 
                 var result = await client.DeleteAsync(url);
 

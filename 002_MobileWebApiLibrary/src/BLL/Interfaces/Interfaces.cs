@@ -1,0 +1,4 @@
+namespace MobileWebApiLibrary.BLL.Interfaces
+{
+    // Named by Model/Personality.cs's using; nothing from it is used yet.
+}
