@@ -17,7 +17,7 @@ public abstract class IndexedMediaInputStream : global::Com.Alredor.Core.Media.F
 		get {
 			// Reads the Java field on each access; nothing is cached on the managed side, so a
 			// value set from Java is seen immediately.
-			global::System.IntPtr __ret = _members.InstanceFields.GetObjectValue ("h.Lorg/apache/commons/logging/Log;", this);
+			global::System.IntPtr __ret = _members.InstanceFields.GetObjectValue ("h.Lorg/apache/commons/logging/Log;", this).Handle;
 			// TransferLocalRef hands the fresh local reference to the wrapper, which then owns and
 			// frees it.
 			return global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Logging.ILog> (__ret, JniHandleOwnership.TransferLocalRef);
@@ -36,7 +36,7 @@ public abstract class IndexedMediaInputStream : global::Com.Alredor.Core.Media.F
 	[Register ("i")]
 	public global::Java.Nio.Channels.FileChannel? I {
 		get {
-			global::System.IntPtr __ret = _members.InstanceFields.GetObjectValue ("i.Ljava/nio/channels/FileChannel;", this);
+			global::System.IntPtr __ret = _members.InstanceFields.GetObjectValue ("i.Ljava/nio/channels/FileChannel;", this).Handle;
 			return global::Java.Lang.Object.GetObject<global::Java.Nio.Channels.FileChannel> (__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set {
@@ -52,7 +52,7 @@ public abstract class IndexedMediaInputStream : global::Com.Alredor.Core.Media.F
 	[Register ("j")]
 	public global::Com.Alredor.Core.Media.Format.Index.MediaIndex? J {
 		get {
-			global::System.IntPtr __ret = _members.InstanceFields.GetObjectValue ("j.Lcom/alredor/core/media/format/index/MediaIndex;", this);
+			global::System.IntPtr __ret = _members.InstanceFields.GetObjectValue ("j.Lcom/alredor/core/media/format/index/MediaIndex;", this).Handle;
 			return global::Java.Lang.Object.GetObject<global::Com.Alredor.Core.Media.Format.Index.MediaIndex> (__ret, JniHandleOwnership.TransferLocalRef);
 		}
 		set {

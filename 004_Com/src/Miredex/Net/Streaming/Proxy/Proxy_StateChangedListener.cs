@@ -105,7 +105,7 @@ namespace Com.Miredex.Net.Streaming.Proxy
             /// As with the other constructors, this skips creation when Java is already activating
             /// the peer.
             /// </summary>
-            public IStateChangedListenerImplementor() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe IStateChangedListenerImplementor() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Alredor.Core.Media.Format.Mp3 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.alredor.core.media.format.mp3']/class[@name='MP3InputStream']"
 	[global::Android.Runtime.Register ("com/alredor/core/media/format/mp3/MP3InputStream", DoNotGenerateAcw=true)]
-	public class MP3InputStream : global::Com.Alredor.Core.Media.Format.Index.IndexedMediaInputStream {
+	public class MP3InputStream : global::Com.Alredor.Core.Media.Format.IndexedMediaInputStream {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alredor.core.media.format.mp3']/class[@name='MP3InputStream']/field[@name='n']"
 		[Register ("n")]

@@ -751,7 +751,7 @@ public abstract class StreamContainerDecoder : global::Java.Lang.Object, global:
 
 		object sender;
 
-		public IAudioDataDecodedListenerImplementor (object sender)
+		public unsafe IAudioDataDecodedListenerImplementor (object sender)
 			: base ((global::System.IntPtr) global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
@@ -888,7 +888,7 @@ public abstract class StreamContainerDecoder : global::Java.Lang.Object, global:
 
 		object sender;
 
-		public IMetaDataDecodedListenerImplementor (object sender)
+		public unsafe IMetaDataDecodedListenerImplementor (object sender)
 			: base ((global::System.IntPtr) global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)

@@ -1585,7 +1585,7 @@ namespace Com.Miredex.Net.Streaming.Proxy.Server {
 			/// The Handle check covers the case where the Java side already created this object and
 			/// is now activating its managed peer. In that case no second Java instance is made.
 			/// </summary>
-			public IStateChangedListenerImplementor (object sender) : base (
+			public unsafe IStateChangedListenerImplementor (object sender) : base (
 				global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)

@@ -8,7 +8,7 @@ namespace Com.Miredex.Net.Streaming.Proxy.Dataprovider.Raw;
 /// Wrapper class for the Java class com.miredex.net.streaming.proxy.dataprovider.raw.RawPacket.
 /// </summary>
 [global::Android.Runtime.Register ("com/miredex/net/streaming/proxy/dataprovider/raw/RawPacket", DoNotGenerateAcw=true)]
-public class RawPacket : global::Java.Lang.Object, global::Com.Miredex.Net.Streaming.Proxy.IPacket {
+public class RawPacket : global::Java.Lang.Object, global::Com.Miredex.Net.Streaming.Proxy.Dataprovider.IPacket {
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.miredex.net.streaming.proxy.dataprovider.raw']/class[@name='RawPacket']/field[@name='a']"
 	[Register ("a")]
 	public global::System.Collections.Generic.IList<byte>? A {

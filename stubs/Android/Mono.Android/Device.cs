@@ -1,0 +1,162 @@
+// Stand-in device (stubs/Android): records what the phone shows a person as "[device] ..." lines, and runs the services, broadcasts and activities that Intents start.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.Stubs
+{
+    public static class Device
+    {
+        static readonly object gate = new object();
+        static int startId;
+
+        /// <summary>Every effect logged since the last Clear, oldest first.</summary>
+        public static List<string> Effects { get; } = new List<string>();
+
+        public static string PackageName { get; set; } = "com.radio.station.RALRENIA.AM";
+
+        /// <summary>What ActivityManager.GetMyMemoryState reports.</summary>
+        public static Importance AppImportance { get; set; } = Importance.Foreground;
+
+        /// <summary>Notifications on show, by id (NotificationManager.Notify, Service.StartForeground).</summary>
+        public static Dictionary<int, Notification> Notifications { get; } = new Dictionary<int, Notification>();
+
+        /// <summary>Running services, one instance per class.</summary>
+        public static Dictionary<Type, global::Android.App.Service> Services { get; } = new Dictionary<Type, global::Android.App.Service>();
+
+        /// <summary>The activity last launched (or set by the launcher).</summary>
+        public static Activity CurrentActivity { get; set; }
+
+        /// <summary>If set, StartActivity hands every Intent to it instead of launching activities itself.</summary>
+        public static Action<Context, Intent> ActivityStarter { get; set; }
+
+        public static void Log(string effect)
+        {
+            lock (gate)
+                Effects.Add(effect);
+            Console.Out.WriteLine("[device] " + effect);
+        }
+
+        public static void Clear()
+        {
+            lock (gate)
+                Effects.Clear();
+        }
+
+        /// <summary>Creates the service the Intent targets once (OnCreate), then runs OnStartCommand(intent, 0, startId).</summary>
+        public static ComponentName StartService(Context context, Intent intent, bool foreground)
+        {
+            var type = intent?.Component?.ManagedType;
+            if (type == null || !typeof(global::Android.App.Service).IsAssignableFrom(type))
+            {
+                Log($"no service for {intent}");
+                return null;
+            }
+            global::Android.App.Service service;
+            bool created = false;
+            lock (gate)
+            {
+                if (!Services.TryGetValue(type, out service))
+                {
+                    Services[type] = service = (global::Android.App.Service)Activator.CreateInstance(type);
+                    created = true;
+                }
+            }
+            Log($"{(foreground ? "foreground service" : "service")} started: {type.Name}{(intent.Action != null ? " (" + intent.Action + ")" : "")}");
+            if (created)
+                service.OnCreate();
+            int id = ++startId;
+            service.lastStartId = id;
+            service.OnStartCommand(intent, 0, id);
+            return intent.Component;
+        }
+
+        /// <summary>Stops a running service: OnDestroy, and its foreground notification goes.</summary>
+        public static bool StopService(Type type)
+        {
+            global::Android.App.Service service;
+            lock (gate)
+            {
+                if (type == null || !Services.TryGetValue(type, out service))
+                    return false;
+                Services.Remove(type);
+                if (service.foregroundId != 0)
+                    Notifications.Remove(service.foregroundId);
+            }
+            Log($"service stopped: {type.Name}");
+            service.OnDestroy();
+            return true;
+        }
+
+        /// <summary>Delivers a broadcast to the receiver class the Intent targets (a new instance, OnReceive).</summary>
+        public static void SendBroadcast(Context context, Intent intent)
+        {
+            var type = intent?.Component?.ManagedType;
+            if (type == null || !typeof(BroadcastReceiver).IsAssignableFrom(type))
+            {
+                Log($"broadcast sent: {intent}");
+                return;
+            }
+            var receiver = (BroadcastReceiver)Activator.CreateInstance(type);
+            Log($"broadcast delivered: {type.Name} {intent}");
+            receiver.OnReceive(context ?? Application.Context, intent);
+        }
+
+        /// <summary>Records the started activity; an Intent naming an Activity class launches it (or gives OnNewIntent to the current one of that class).</summary>
+        public static void StartActivity(Context context, Intent intent)
+        {
+            Log($"activity started: {intent}");
+            if (ActivityStarter != null)
+            {
+                ActivityStarter(context, intent);
+                return;
+            }
+            var type = intent?.Component?.ManagedType;
+            if (type == null || !typeof(Activity).IsAssignableFrom(type))
+                return;
+            if (CurrentActivity != null && CurrentActivity.GetType() == type)
+                CurrentActivity.PerformNewIntent(intent);
+            else
+                LaunchActivity(type, intent);
+        }
+
+        /// <summary>Creates an activity with the Intent and runs OnCreate, OnStart, OnResume.</summary>
+        public static Activity LaunchActivity(Type type, Intent intent = null, Bundle savedInstanceState = null)
+        {
+            var activity = (Activity)Activator.CreateInstance(type);
+            activity.Intent = intent ?? new Intent(Intent.ActionMain);
+            CurrentActivity = activity;
+            activity.PerformCreate(savedInstanceState);
+            activity.PerformStart();
+            activity.PerformResume();
+            return activity;
+        }
+
+        public static void DeliverNewIntent(Activity activity, Intent intent) => activity.PerformNewIntent(intent);
+
+        /// <summary>Runs OnPause, OnStop, OnDestroy.</summary>
+        public static void DestroyActivity(Activity activity)
+        {
+            activity.PerformPause();
+            activity.PerformStop();
+            activity.PerformDestroy();
+            if (CurrentActivity == activity)
+                CurrentActivity = null;
+        }
+
+        /// <summary>Creates the [Application] class (its (IntPtr, JniHandleOwnership) constructor, else the parameterless one) and runs OnCreate.</summary>
+        public static Application LaunchApplication(Type type)
+        {
+            var ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null);
+            var app = ctor != null
+                ? (Application)ctor.Invoke(new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer })
+                : (Application)Activator.CreateInstance(type);
+            app.OnCreate();
+            return app;
+        }
+    }
+}
