@@ -296,7 +296,7 @@ namespace dornevel
             }
         }
 
-        public void OnComplete(Task task)
+        public void OnComplete(Android.Gms.Tasks.Task task)
         {
             // A failed fetch leaves any previously stored fcmToken unchanged.
             if (!task.IsSuccessful)

@@ -260,7 +260,7 @@ namespace dornevel
                 // the 4–8 hour branch.
                 TimeSpan span = DateTime.Now - DateTime.Parse(savedSetting.Value);
                 // if it's time to do another daily update
-                if (DateTime.Now.Date.Day != DateTime.Parse(savedSetting.Value).Day)
+                if (DateTime.Now.Date != DateTime.Parse(savedSetting.Value).Date)
                 {
                     // The two threads run concurrently. Cached data is shown first, and the full
                     // API fetch later refreshes the controls again and starts the timers.

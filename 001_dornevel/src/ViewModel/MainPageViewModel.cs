@@ -500,7 +500,7 @@ namespace dornevel.ViewModel
                 }
                 catch (Exception er)
                 {
-                    App.AppAnalytics.UploadError("MainPageViewModel", ex.Message);
+                    App.AppAnalytics.UploadError("MainPageViewModel", er.Message);
                     wasTheApiCallCorrect = false;
 
                 }
