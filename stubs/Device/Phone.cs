@@ -56,6 +56,11 @@ namespace Stubs.Device
 
         static int apiPort;
 
+        /// <summary>
+        /// The phone whose app runs now (null once stopped).
+        /// </summary>
+        public static Phone Current { get; private set; }
+
         public PhoneOptions Options { get; private set; }
         public string PackageName { get; private set; }
         public List<string> Permissions { get; private set; }
@@ -71,7 +76,10 @@ namespace Stubs.Device
         /// </summary>
         public static Phone Start(PhoneOptions options = null)
         {
+            // One app process at a time: a start ends the one running.
+            Current?.Stop();
             var phone = new Phone { Options = options ?? new PhoneOptions() };
+            Current = phone;
             phone.Boot();
             phone.Launch();
             phone.WaitSettled();
@@ -221,7 +229,10 @@ namespace Stubs.Device
             return Read();
         }
 
-        string Read() => OnMain(() =>
+        /// <summary>
+        /// What the screen shows this moment, without waiting for it to settle.
+        /// </summary>
+        public string Read() => OnMain(() =>
         {
             var page = VisiblePage;
             var title = page == null ? "" : $" \"{page.Title}\"";
@@ -328,7 +339,13 @@ namespace Stubs.Device
 
         public void Stop()
         {
+            if (Current != this)
+                return;
+            Current = null;
             ContentApi.ContentApiServer.Stop();
+            // The app's process ends, and with it the SQLite connection it holds statically.
+            obdemex.SqliteDataStore.Database?.Close();
+            typeof(obdemex.SqliteDataStore).GetField("database", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         // ---- device plumbing ----

@@ -6,7 +6,7 @@ namespace Stubs.Device
 {
     public static class Program
     {
-        const string Help = "commands: screen | tap <name|text|list index> | flyout [item] | push dl=<url> title=<t> body=<b> | auto ... | quit";
+        const string Help = "commands: screen | tap <name|text|list index> | flyout [item] | push dl=<url> title=<t> body=<b> | notification [id] [action] | auto ... | quit";
 
         public static int Main(string[] args)
         {
@@ -73,6 +73,9 @@ namespace Stubs.Device
                             break;
                         case "auto":
                             phone.Auto(rest);
+                            break;
+                        case "notification":
+                            NotificationCommands.Run(phone, rest);
                             break;
                         default:
                             Console.WriteLine(Help);
