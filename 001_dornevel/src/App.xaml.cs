@@ -139,7 +139,7 @@ public partial class App : Application
         if (String.IsNullOrEmpty(baseUrl))
             baseUrl = AppConstants.StationUrl;
 
-        await Browser.OpenAsync($"{baseUrl}/podcast", Microsoft.Maui.ApplicationModel.BrowserLaunchMode.External);
+        await Browser.OpenAsync($"{baseUrl}podcast", Microsoft.Maui.ApplicationModel.BrowserLaunchMode.External);
     }
 
     private async void CallStation_Clicked(object sender, EventArgs e)

@@ -44,7 +44,7 @@ public partial class AppShell : Shell
 
     private async void OpenPodcasts_Clicked(object sender, EventArgs e)
     {
-        await Browser.OpenAsync(AppConstants.StationUrl + "/podcast", BrowserLaunchMode.External);
+        await Browser.OpenAsync(AppConstants.StationUrl + "podcast", BrowserLaunchMode.External);
     }
 
 

@@ -6,7 +6,7 @@ namespace Stubs.Device
 {
     public static class Program
     {
-        const string Help = "commands: screen | tap <name|text|list index> | flyout [item] | push dl=<url> title=<t> body=<b> | notification [id] [action] | auto ... | quit";
+        const string Help = "commands: screen | tap <name|text|list index> | flyout [item] | push dl=<url> title=<t> body=<b> | notification [id] [action] | config key=value... | auto ... | quit";
 
         public static int Main(string[] args)
         {
@@ -76,6 +76,9 @@ namespace Stubs.Device
                             break;
                         case "notification":
                             NotificationCommands.Run(phone, rest);
+                            break;
+                        case "config":
+                            RemoteConfigCommand.Update(rest);
                             break;
                         default:
                             Console.WriteLine(Help);
