@@ -147,6 +147,15 @@ namespace dornevel
             this.RequestAppOpenAd();
         }
 
+        // A notification tapped while this activity runs arrives here (ClearTop|SingleTop); App.OnStart's subscriber opens its link.
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            var extras = intent.Extras;
+            if (extras != null)
+                MessagingCenter.Send(new LocalSender(extras.GetString("dl"), int.TryParse(extras.GetString("dlid"), out var dlid) ? dlid : 0), "NotificationOpened");
+        }
+
         private void RequestAppOpenAd()
         {
 

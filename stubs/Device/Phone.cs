@@ -37,6 +37,11 @@ namespace Stubs.Device
         public Dictionary<string, string> Extras { get; set; } = new Dictionary<string, string>();
 
         /// <summary>
+        /// The launcher Intent itself (a tapped notification's, on a cold start); null makes a MAIN one.
+        /// </summary>
+        public Android.Content.Intent Intent { get; set; }
+
+        /// <summary>
         /// Data files; null takes the ones beside the device (data/...).
         /// </summary>
         public string ContentData { get; set; }
@@ -94,6 +99,9 @@ namespace Stubs.Device
             var dataDir = Path.GetFullPath(Options.DataDir);
             if (Options.Fresh && Directory.Exists(dataDir))
                 Directory.Delete(dataDir, true);
+            // A new data folder is a new install: its runtime permissions are not granted yet.
+            if (!Directory.Exists(dataDir))
+                AndroidX.Core.Content.ContextCompat.Granted.Clear();
             Directory.CreateDirectory(dataDir);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataDir);
             if (Options.TimeZone != null)
@@ -138,7 +146,7 @@ namespace Stubs.Device
                 App = (Microsoft.Maui.Controls.Application)platform.Application;
                 MauiContext = new MauiContext(platform.Services.CreateScope().ServiceProvider);
 
-                var intent = new Android.Content.Intent(Android.Content.Intent.ActionMain);
+                var intent = Options.Intent ?? new Android.Content.Intent(Android.Content.Intent.ActionMain);
                 foreach (var extra in Options.Extras)
                     intent.PutExtra(extra.Key, extra.Value);
                 Activity = Android.Stubs.Device.LaunchActivity(activityType, intent);
@@ -328,14 +336,14 @@ namespace Stubs.Device
         }
 
         /// <summary>
-        /// A push message arriving (a later issue).
+        /// A push message arriving: dl, dlid (data), title, body (notification).
         /// </summary>
-        public void Push(IDictionary<string, string> data) => throw new DeviceException("push is not wired yet");
+        public void Push(IDictionary<string, string> data) => PushCommands.Deliver(data);
 
         /// <summary>
-        /// The Android Auto head unit (a later issue).
+        /// The Android Auto head unit: connect [package] | play [mediaId] | pause | next | previous | stop.
         /// </summary>
-        public void Auto(string command) => throw new DeviceException("auto is not wired yet");
+        public void Auto(string command) => HeadUnit.Run(this, command);
 
         public void Stop()
         {
@@ -343,9 +351,10 @@ namespace Stubs.Device
                 return;
             Current = null;
             ContentApi.ContentApiServer.Stop();
-            // The app's process ends, and with it the SQLite connection it holds statically.
+            // The app's process ends, and with it the SQLite connection it holds statically and its MessagingCenter subscriptions.
             obdemex.SqliteDataStore.Database?.Close();
             typeof(obdemex.SqliteDataStore).GetField("database", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Microsoft.Maui.Controls.MessagingCenter.Clear();
         }
 
         // ---- device plumbing ----

@@ -6,7 +6,7 @@ namespace Stubs.Device
 {
     public static class Program
     {
-        const string Help = "commands: screen | tap <name|text|list index> | flyout [item] | push dl=<url> title=<t> body=<b> | notification [id] [action] | config key=value... | auto ... | quit";
+        const string Help = "commands: screen | tap <name|text|list index> | flyout [item] | push dl=<url> dlid=<n> title=<t> body=<b> | notification tap [id] | notification [id] [action] | background | foreground | token | kill | config key=value... | auto ... | quit";
 
         public static int Main(string[] args)
         {
@@ -74,6 +74,19 @@ namespace Stubs.Device
                         case "auto":
                             phone.Auto(rest);
                             break;
+                        case "notification" when rest == "tap" || rest.StartsWith("tap "):
+                            phone = PushCommands.Tap(phone, int.TryParse(rest.Substring(3), out var id) ? id : null);
+                            break;
+                        case "background":
+                        case "foreground":
+                            PushCommands.SetForeground(parts[0] == "foreground");
+                            break;
+                        case "token":
+                            PushCommands.NewToken();
+                            break;
+                        case "kill":
+                            PushCommands.Kill(phone);
+                            continue;
                         case "notification":
                             NotificationCommands.Run(phone, rest);
                             break;
@@ -98,7 +111,9 @@ namespace Stubs.Device
                     return 1;
                 }
 
-                // After a command the screen is printed again if it changed.
+                // After a command the screen is printed again if it changed (and the app runs).
+                if (Phone.Current != phone)
+                    continue;
                 var now = phone.Screen();
                 if (now != shown)
                     Console.WriteLine(shown = now);

@@ -52,6 +52,13 @@ namespace Microsoft.Maui.Controls
             }
         }
 
+        // Device side: the app's process ends, and its subscriptions with it.
+        public static void Clear()
+        {
+            lock (subscriptions)
+                subscriptions.Clear();
+        }
+
         sealed class Subscription
         {
             public string Message;

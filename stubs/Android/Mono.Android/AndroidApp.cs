@@ -87,12 +87,13 @@ namespace Android.App
         {
             foregroundId = id;
             Device.Notifications[id] = notification;
+            Device.LastPostedId = id;
             Device.Log($"foreground service {GetType().Name}: notification {id} posted: {notification}");
         }
 
         public void StopForeground(bool removeNotification)
         {
-            Device.Log($"foreground service {GetType().Name}: foreground stopped{(removeNotification ? $", notification {foregroundId} removed" : "")}");
+            Device.Log($"foreground service {GetType().Name}: foreground stopped{(removeNotification && foregroundId != 0 ? $", notification {foregroundId} removed" : "")}");
             if (removeNotification)
                 Device.Notifications.Remove(foregroundId);
             foregroundId = 0;
@@ -214,6 +215,7 @@ namespace Android.App
         public void Notify(int id, Notification notification)
         {
             Device.Notifications[id] = notification;
+            Device.LastPostedId = id;
             Device.Log($"notification {id} posted: {notification}");
         }
 

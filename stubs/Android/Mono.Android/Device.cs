@@ -25,8 +25,14 @@ namespace Android.Stubs
         /// <summary>Notifications on show, by id (NotificationManager.Notify, Service.StartForeground).</summary>
         public static Dictionary<int, Notification> Notifications { get; } = new Dictionary<int, Notification>();
 
+        /// <summary>The id of the notification posted last.</summary>
+        public static int LastPostedId { get; set; }
+
         /// <summary>Running services, one instance per class.</summary>
         public static Dictionary<Type, global::Android.App.Service> Services { get; } = new Dictionary<Type, global::Android.App.Service>();
+
+        /// <summary>Services a client has bound (BindService): a stop leaves them running.</summary>
+        public static HashSet<Type> Bound { get; } = new HashSet<Type>();
 
         /// <summary>The activity last launched (or set by the launcher).</summary>
         public static Activity CurrentActivity { get; set; }
@@ -75,7 +81,34 @@ namespace Android.Stubs
             return intent.Component;
         }
 
-        /// <summary>Stops a running service: OnDestroy, and its foreground notification goes.</summary>
+        /// <summary>A client binds the service the Intent targets: created once (OnCreate), then OnBind.</summary>
+        public static global::Android.App.Service BindService(Intent intent)
+        {
+            var type = intent?.Component?.ManagedType;
+            if (type == null || !typeof(global::Android.App.Service).IsAssignableFrom(type))
+            {
+                Log($"no service for {intent}");
+                return null;
+            }
+            global::Android.App.Service service;
+            bool created = false;
+            lock (gate)
+            {
+                if (!Services.TryGetValue(type, out service))
+                {
+                    Services[type] = service = (global::Android.App.Service)Activator.CreateInstance(type);
+                    created = true;
+                }
+                Bound.Add(type);
+            }
+            Log($"service bound: {type.Name}{(intent.Action != null ? " (" + intent.Action + ")" : "")}");
+            if (created)
+                service.OnCreate();
+            service.OnBind(intent);
+            return service;
+        }
+
+        /// <summary>Stops a running service: OnDestroy, and its foreground notification goes; a bound one keeps running.</summary>
         public static bool StopService(Type type)
         {
             global::Android.App.Service service;
@@ -83,6 +116,11 @@ namespace Android.Stubs
             {
                 if (type == null || !Services.TryGetValue(type, out service))
                     return false;
+                if (Bound.Contains(type))
+                {
+                    Log($"service stopped: {type.Name} (still bound, keeps running)");
+                    return true;
+                }
                 Services.Remove(type);
                 if (service.foregroundId != 0)
                     Notifications.Remove(service.foregroundId);
@@ -116,6 +154,9 @@ namespace Android.Stubs
                 return;
             }
             var type = intent?.Component?.ManagedType;
+            // An ACTION_VIEW of a link no app component claims resolves to the browser.
+            if (type == null && intent?.Action == Intent.ActionView && intent.Data != null)
+                Log($"browser opened {intent.Data}");
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
                 return;
             if (CurrentActivity != null && CurrentActivity.GetType() == type)

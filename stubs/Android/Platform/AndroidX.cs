@@ -83,7 +83,7 @@ namespace AndroidX.Core.Content
 {
     public class ContextCompat
     {
-        internal static readonly HashSet<string> Granted = new HashSet<string>();
+        public static readonly HashSet<string> Granted = new HashSet<string>();
 
         public static Permission CheckSelfPermission(Context context, string permission) =>
             Granted.Contains(permission) ? Permission.Granted : Permission.Denied;

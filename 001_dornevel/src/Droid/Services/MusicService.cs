@@ -481,7 +481,7 @@ namespace dornevel.Droid.Services
         // _isStarted so the next play restarts it.
         private void OnStop(string message)
         {
-            _Player.Stop();
+            OnStop();
             UpdatePlaybackState(message);
             StopSelf();
             _isStarted = false;
