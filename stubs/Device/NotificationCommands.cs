@@ -40,7 +40,7 @@ namespace Stubs.Device
                     .SelectMany(e => e.Value.Actions.Select(a => (Id: e.Key, Action: a)))
                     .FirstOrDefault(x => string.Equals(x.Action.Title, action, StringComparison.OrdinalIgnoreCase));
                 if (hit.Action == null)
-                    throw new ArgumentException($"no notification {(id == null ? "" : id + " ")}with an action \"{action}\"");
+                    throw new DeviceException($"no notification {(id == null ? "" : id + " ")}with an action \"{action}\"");
                 Android.Stubs.Device.Log($"tap notification {hit.Id} action {hit.Action.Title}");
                 hit.Action.ActionIntent.Send();
                 return true;
