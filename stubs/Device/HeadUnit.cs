@@ -65,7 +65,7 @@ namespace Stubs.Device
         /// Binds the service (once per app process), asks OnGetRoot as the package; with a root,
         /// loads and returns its children; null when the service refuses the package.
         /// </summary>
-        public static List<MediaBrowser.MediaItem> Connect(string package = CarPackage) => OnMain(() =>
+        public static List<MediaBrowser.MediaItem> Connect(string package = CarPackage) => Phone.OnMain(() =>
         {
             Bind();
             var root = Service.OnGetRoot(package, ClientUid, null);
@@ -79,7 +79,7 @@ namespace Stubs.Device
         });
 
         /// <summary>OnLoadChildren for the parent id; the items it sends (null if it sent nothing).</summary>
-        public static List<MediaBrowser.MediaItem> Children(string parentId) => OnMain(() =>
+        public static List<MediaBrowser.MediaItem> Children(string parentId) => Phone.OnMain(() =>
         {
             Bind();
             var result = new MediaBrowserService.Result();
@@ -116,14 +116,14 @@ namespace Stubs.Device
         /// </summary>
         static void Transport(string name, Action<MediaSession.Callback> control)
         {
-            OnMain(() =>
+            Phone.OnMain(() =>
             {
                 var callback = Session?.CurrentCallback ?? throw new DeviceException("auto: not connected (auto connect first)");
                 Log($"auto {name}");
                 control(callback);
                 return true;
             });
-            OnMain(() =>
+            Phone.OnMain(() =>
             {
                 Report();
                 return true;
@@ -175,31 +175,5 @@ namespace Stubs.Device
 
         static void Log(string text) => Android.Stubs.Device.Log(text);
 
-        static T OnMain<T>(Func<T> func)
-        {
-            if (Android.Stubs.MainLooper.IsMainThread)
-                return func();
-            T result = default;
-            Exception error = null;
-            using (var done = new ManualResetEventSlim())
-            {
-                Android.Stubs.MainLooper.Post(() =>
-                {
-                    try
-                    {
-                        result = func();
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ex;
-                    }
-                    done.Set();
-                });
-                done.Wait();
-            }
-            if (error != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            return result;
-        }
     }
 }

@@ -24,7 +24,7 @@ namespace Stubs.Device
         }
 
         /// <summary>The notifications on show, one a line: "[id] title | text [ACTIONS]".</summary>
-        public static string List() => OnMain(() =>
+        public static string List() => Phone.OnMain(() =>
         {
             var shown = Android.Stubs.Device.Notifications;
             return shown.Count == 0 ? "no notifications" : string.Join(Environment.NewLine, shown.Select(e => $"  [{e.Key}] {e.Value}"));
@@ -33,7 +33,7 @@ namespace Stubs.Device
         /// <summary>Taps the action with this title on notification id (or the newest one that has it), then waits for the screen to settle.</summary>
         public static void TapAction(Phone phone, string action, int? id = null)
         {
-            OnMain(() =>
+            Phone.OnMain(() =>
             {
                 var hit = Android.Stubs.Device.Notifications.Reverse()
                     .Where(e => id == null || e.Key == id)
@@ -46,33 +46,6 @@ namespace Stubs.Device
                 return true;
             });
             phone.WaitSettled();
-        }
-
-        static T OnMain<T>(Func<T> func)
-        {
-            if (Android.Stubs.MainLooper.IsMainThread)
-                return func();
-            T result = default;
-            Exception error = null;
-            using (var done = new ManualResetEventSlim())
-            {
-                Android.Stubs.MainLooper.Post(() =>
-                {
-                    try
-                    {
-                        result = func();
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ex;
-                    }
-                    done.Set();
-                });
-                done.Wait();
-            }
-            if (error != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            return result;
         }
     }
 }

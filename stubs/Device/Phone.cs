@@ -361,13 +361,13 @@ namespace Stubs.Device
 
         static void Log(string text) => Android.Stubs.Device.Log(text);
 
-        static void OnMain(Action action) => OnMain<object>(() => { action(); return null; });
+        internal static void OnMain(Action action) => OnMain<object>(() => { action(); return null; });
 
         /// <summary>
         /// Runs on the device's main thread (where Android runs lifecycle calls and touches) and
         /// waits for it; exceptions come back to the caller.
         /// </summary>
-        static T OnMain<T>(Func<T> func)
+        internal static T OnMain<T>(Func<T> func)
         {
             if (Android.Stubs.MainLooper.IsMainThread)
                 return func();

@@ -19,7 +19,7 @@ namespace Stubs.Device
             var data = new Dictionary<string, string>(pairs);
             data.Remove("title", out var title);
             data.Remove("body", out var body);
-            OnMain(() =>
+            Phone.OnMain(() =>
             {
                 Android.Stubs.Device.Log($"push received: data {{{string.Join(", ", data.Select(p => p.Key + "=" + p.Value))}}}, notification \"{title}\" / \"{body}\"");
                 var before = Android.Stubs.Device.Notifications.Values.ToList();
@@ -45,7 +45,7 @@ namespace Stubs.Device
         /// </summary>
         public static string NewToken()
         {
-            var token = OnMain(FirebaseMessaging.DeliverNewToken);
+            var token = Phone.OnMain(FirebaseMessaging.DeliverNewToken);
             Android.Stubs.Device.Log($"new FCM token {token}");
             for (var i = 0; i < 100 && !ContentApi.ContentApiServer.Tokens.Any(t => t.Token == token); i++)
                 Thread.Sleep(100);
@@ -59,7 +59,7 @@ namespace Stubs.Device
         /// </summary>
         public static Phone Tap(Phone phone, int? id = null)
         {
-            var coldStart = OnMain(() =>
+            var coldStart = Phone.OnMain(() =>
             {
                 var key = id ?? Android.Stubs.Device.LastPostedId;
                 if (!Android.Stubs.Device.Notifications.TryGetValue(key, out var notification))
@@ -98,35 +98,6 @@ namespace Stubs.Device
         {
             phone.Stop();
             Android.Stubs.Device.Log("app stopped");
-        }
-
-        static void OnMain(Action action) => OnMain<object>(() => { action(); return null; });
-
-        static T OnMain<T>(Func<T> func)
-        {
-            if (MainLooper.IsMainThread)
-                return func();
-            T result = default;
-            Exception error = null;
-            using (var done = new ManualResetEventSlim())
-            {
-                MainLooper.Post(() =>
-                {
-                    try
-                    {
-                        result = func();
-                    }
-                    catch (Exception ex)
-                    {
-                        error = ex;
-                    }
-                    done.Set();
-                });
-                done.Wait();
-            }
-            if (error != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            return result;
         }
     }
 }

@@ -17,18 +17,11 @@ namespace Android.App
             Intent = new Intent(Intent.ActionMain);
         }
 
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-            Intent = new Intent(Intent.ActionMain);
-        }
-
         public virtual Intent Intent { get; set; }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
         protected virtual void OnResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
         protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
@@ -36,17 +29,9 @@ namespace Android.App
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
         public virtual bool ShouldShowRequestPermissionRationale(string permission) => false;
 
-        public virtual void Finish()
-        {
-            Device.Log($"activity finished: {GetType().Name}");
-        }
-
         internal void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
         internal void PerformStart() => OnStart();
         internal void PerformResume() => OnResume();
-        internal void PerformPause() => OnPause();
-        internal void PerformStop() => OnStop();
-        internal void PerformDestroy() => OnDestroy();
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
     }
 
@@ -76,7 +61,6 @@ namespace Android.App
         internal int foregroundId;
 
         public Service() { }
-        protected Service(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual void OnCreate() { }
         public virtual StartCommandResult OnStartCommand(Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
@@ -106,23 +90,16 @@ namespace Android.App
 
     public enum StartCommandFlags
     {
-        Redelivery = 1,
-        Retry = 2,
     }
 
     public enum StartCommandResult
     {
-        StickyCompatibility = 0,
         Sticky = 1,
         NotSticky = 2,
-        RedeliverIntent = 3,
     }
 
     public enum Result
     {
-        Canceled = 0,
-        FirstUser = 1,
-        Ok = -1,
     }
 
     public class ActivityManager : Java.Lang.Object
@@ -142,13 +119,8 @@ namespace Android.App
     public enum Importance
     {
         Foreground = 100,
-        ForegroundService = 125,
         Visible = 200,
-        Perceptible = 230,
-        Service = 300,
-        CantSaveState = 350,
         Cached = 400,
-        Gone = 1000,
     }
 
     public class Notification : Java.Lang.Object
@@ -198,11 +170,8 @@ namespace Android.App
 
     public enum NotificationImportance
     {
-        None = 0,
-        Min = 1,
         Low = 2,
         Default = 3,
-        High = 4,
         Max = 5,
     }
 
@@ -218,18 +187,12 @@ namespace Android.App
             Device.LastPostedId = id;
             Device.Log($"notification {id} posted: {notification}");
         }
-
-        public void Cancel(int id)
-        {
-            if (Device.Notifications.Remove(id))
-                Device.Log($"notification {id} cancelled");
-        }
     }
 
-    /// <summary>An Intent to run later; Send() delivers it (broadcast, activity or service).</summary>
+    /// <summary>An Intent to run later; Send() delivers it (broadcast or activity).</summary>
     public sealed class PendingIntent : Java.Lang.Object
     {
-        enum Kind { Activity, Broadcast, Service }
+        enum Kind { Activity, Broadcast }
 
         readonly Kind kind;
 
@@ -253,9 +216,6 @@ namespace Android.App
         public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
             => new PendingIntent(Kind.Broadcast, context, requestCode, intent, flags);
 
-        public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
-            => new PendingIntent(Kind.Service, context, requestCode, intent, flags);
-
         public void Send()
         {
             switch (kind)
@@ -263,11 +223,8 @@ namespace Android.App
                 case Kind.Activity:
                     Device.StartActivity(Context, Intent);
                     break;
-                case Kind.Broadcast:
-                    Device.SendBroadcast(Context, Intent);
-                    break;
                 default:
-                    Device.StartService(Context, Intent, false);
+                    Device.SendBroadcast(Context, Intent);
                     break;
             }
         }
@@ -276,12 +233,8 @@ namespace Android.App
     [Flags]
     public enum PendingIntentFlags
     {
-        Mutable = 0x02000000,
         Immutable = 0x04000000,
         UpdateCurrent = 0x08000000,
-        CancelCurrent = 0x10000000,
-        NoCreate = 0x20000000,
-        OneShot = 0x40000000,
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
@@ -290,8 +243,6 @@ namespace Android.App
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }
-        public string Label { get; set; }
-        public string Name { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]

@@ -1,7 +1,6 @@
 // Stand-in for Android.Content and Android.Content.PM (stubs/Android): Context (system services, starting services/activities, broadcasts via Android.Stubs.Device), Intent that keeps what it is given, ComponentName, PackageManager.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
@@ -52,8 +51,6 @@ namespace Android.Content
         public virtual void StartActivity(Intent intent) => Device.StartActivity(this, intent);
         public virtual ComponentName StartService(Intent service) => Device.StartService(this, service, false);
         public virtual ComponentName StartForegroundService(Intent service) => Device.StartService(this, service, true);
-        public virtual bool StopService(Intent name) => Device.StopService(name?.Component?.ManagedType);
-        public virtual void SendBroadcast(Intent intent) => Device.SendBroadcast(this, intent);
     }
 
     public class ContextWrapper : Context
@@ -65,7 +62,6 @@ namespace Android.Content
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         protected BroadcastReceiver() { }
-        protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void OnReceive(Context context, Intent intent);
     }
 
@@ -87,12 +83,6 @@ namespace Android.Content
             ManagedType = type;
             PackageName = context?.PackageName ?? Device.PackageName;
             ClassName = type?.FullName;
-        }
-
-        public ComponentName(string pkg, string cls)
-        {
-            PackageName = pkg;
-            ClassName = cls;
         }
 
         public string PackageName { get; }
@@ -118,17 +108,9 @@ namespace Android.Content
 
         Bundle extras;
 
-        public Intent() { }
-
         public Intent(string action)
         {
             Action = action;
-        }
-
-        public Intent(string action, global::Android.Net.Uri uri)
-        {
-            Action = action;
-            Data = uri;
         }
 
         public Intent(Context packageContext, Type type)
@@ -139,16 +121,6 @@ namespace Android.Content
         public Intent(Context packageContext, Java.Lang.Class cls)
         {
             Component = new ComponentName(packageContext, cls);
-        }
-
-        public Intent(Intent o)
-        {
-            Action = o.Action;
-            Data = o.Data;
-            Flags = o.Flags;
-            Component = o.Component;
-            if (o.extras != null)
-                extras = new Bundle(o.extras);
         }
 
         public string Action { get; set; }
@@ -162,22 +134,13 @@ namespace Android.Content
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetData(global::Android.Net.Uri data) { Data = data; return this; }
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
-        public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
-        public Intent SetComponent(ComponentName component) { Component = component; return this; }
-        public Intent SetClass(Context packageContext, Type type) { Component = new ComponentName(packageContext, type); return this; }
 
         Bundle Put() => extras ??= new Bundle();
         public Intent PutExtra(string name, string value) { Put().PutString(name, value); return this; }
         public Intent PutExtra(string name, int value) { Put().PutInt(name, value); return this; }
-        public Intent PutExtra(string name, long value) { Put().PutLong(name, value); return this; }
-        public Intent PutExtra(string name, bool value) { Put().PutBoolean(name, value); return this; }
-        public Intent PutExtras(Bundle bundle) { foreach (var key in bundle.KeySet()) Put().map[key] = bundle.map[key]; return this; }
 
-        public bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
         public string GetStringExtra(string name) => extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt(name, defaultValue);
-        public long GetLongExtra(string name, long defaultValue) => extras == null ? defaultValue : extras.GetLong(name, defaultValue);
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean(name, defaultValue);
 
         public override string ToString()
         {
@@ -201,13 +164,9 @@ namespace Android.Content.PM
 {
     public class PackageManager : Java.Lang.Object
     {
-        readonly Dictionary<string, ComponentEnabledState> states = new Dictionary<string, ComponentEnabledState>();
-
         public void SetComponentEnabledSetting(ComponentName componentName, [GeneratedEnum] ComponentEnabledState newState, [GeneratedEnum] ComponentEnableOption flags)
-            => states[componentName.ClassName ?? ""] = newState;
-
-        public ComponentEnabledState GetComponentEnabledSetting(ComponentName componentName)
-            => states.TryGetValue(componentName.ClassName ?? "", out var state) ? state : ComponentEnabledState.Default;
+        {
+        }
     }
 
     [Flags]
@@ -218,9 +177,7 @@ namespace Android.Content.PM
 
     public enum ComponentEnabledState
     {
-        Default = 0,
         Enabled = 1,
-        Disabled = 2,
     }
 
     [Flags]
@@ -237,7 +194,6 @@ namespace Android.Content.PM
     [Flags]
     public enum ForegroundService
     {
-        TypeDataSync = 1,
         TypeMediaPlayback = 2,
     }
 

@@ -4,21 +4,16 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.OS;
-using Android.Runtime;
 
 namespace Android.Media
 {
     public class AudioManager : Java.Lang.Object
     {
-        public AudioManager() { }
-        protected AudioManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public enum RingtoneType
     {
-        Ringtone = 1,
         Notification = 2,
-        Alarm = 4,
     }
 
     public class RingtoneManager : Java.Lang.Object
@@ -65,7 +60,6 @@ namespace Android.Media
             this.values = values;
         }
 
-        public ICollection<string> KeySet() => values.Keys.ToList();
         public string GetString(string key) => key != null && values.TryGetValue(key, out var v) ? v : null;
 
         public MediaDescription Description
@@ -198,7 +192,6 @@ namespace Android.Media.Session
             public virtual void OnSkipToQueueItem(long id) { }
             public virtual void OnSeekTo(long pos) { }
             public virtual void OnPlayFromMediaId(string mediaId, Bundle extras) { }
-            public virtual void OnPlayFromSearch(string query, Bundle extras) { }
         }
     }
 
@@ -215,19 +208,11 @@ namespace Android.Media.Session
         Stopped = 1,
         Paused = 2,
         Playing = 3,
-        FastForwarding = 4,
-        Rewinding = 5,
-        Buffering = 6,
         Error = 7,
-        Connecting = 8,
-        SkippingToPrevious = 9,
-        SkippingToNext = 10,
-        SkippingToQueueItem = 11,
     }
 
     public sealed class PlaybackState : Java.Lang.Object
     {
-        public const long ActionStop = 1;
         public const long ActionPause = 2;
         public const long ActionPlay = 4;
         public const long ActionSkipToPrevious = 16;

@@ -1,7 +1,6 @@
 // Stand-in for the smaller Android namespaces (stubs/Android): Uri, Wifi, Settings, Color, Log (prints), Toast (a device effect), Manifest, and the namespaces that are only imported.
 using System;
 using Android.Content;
-using Android.Runtime;
 using Android.Stubs;
 
 namespace Android.Net
@@ -15,21 +14,10 @@ namespace Android.Net
             this.text = text;
         }
 
-        protected Uri(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
         public static Uri Parse(string uriString) => new Uri(uriString);
 
         public static Uri FromParts(string scheme, string ssp, string fragment)
             => new Uri(scheme + ":" + ssp + (fragment != null ? "#" + fragment : ""));
-
-        public string Scheme
-        {
-            get
-            {
-                int colon = text?.IndexOf(':') ?? -1;
-                return colon > 0 ? text.Substring(0, colon) : null;
-            }
-        }
 
         public override string ToString() => text ?? base.ToString();
 
@@ -45,7 +33,6 @@ namespace Android.Net.Wifi
     {
         public class WifiLock : Java.Lang.Object
         {
-            protected WifiLock(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         }
     }
 }
@@ -62,14 +49,6 @@ namespace Android.Graphics
 {
     public struct Color
     {
-        readonly int argb;
-
-        public Color(int argb)
-        {
-            this.argb = argb;
-        }
-
-        public int ToArgb() => argb;
     }
 }
 
@@ -96,7 +75,6 @@ namespace Android.Widget
 {
     public enum ToastLength
     {
-        Short = 0,
         Long = 1,
     }
 
@@ -138,7 +116,7 @@ namespace Android.Telecom
 
 namespace Android.Views
 {
-    /// <summary>Only so that the namespace exists (imported by 004's Ad.cs); also a base for view stand-ins.</summary>
+    /// <summary>Only so that the namespace exists (imported by 004's Ad.cs).</summary>
     public class View : Java.Lang.Object
     {
     }

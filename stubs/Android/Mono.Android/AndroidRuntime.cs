@@ -11,14 +11,12 @@ namespace Android.Runtime
 {
     public interface IJavaObject : IDisposable
     {
-        IntPtr Handle { get; }
     }
 
     public enum JniHandleOwnership
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
     }
 
     /// <summary>The Java name (and signature, connector) a managed member or type stands for; the dispatch matches on it.</summary>
@@ -41,7 +39,6 @@ namespace Android.Runtime
         public string Signature { get; }
         public string Connector { get; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]
@@ -53,24 +50,10 @@ namespace Android.Runtime
     [StructLayout(LayoutKind.Explicit)]
     public struct JValue
     {
-        [FieldOffset(0)] bool z;
-        [FieldOffset(0)] sbyte b;
-        [FieldOffset(0)] char c;
-        [FieldOffset(0)] short s;
         [FieldOffset(0)] int i;
-        [FieldOffset(0)] long j;
-        [FieldOffset(0)] float f;
-        [FieldOffset(0)] double d;
         [FieldOffset(0)] IntPtr l;
 
-        public JValue(bool value) { z = value; }
-        public JValue(sbyte value) { b = value; }
-        public JValue(char value) { c = value; }
-        public JValue(short value) { s = value; }
         public JValue(int value) { i = value; }
-        public JValue(long value) { j = value; }
-        public JValue(float value) { f = value; }
-        public JValue(double value) { d = value; }
         public JValue(IntPtr value) { l = value; }
         public JValue(IJavaObject value) { l = JniHandleTable.HandleOf(value); }
     }
@@ -79,11 +62,6 @@ namespace Android.Runtime
     {
         public XAPeerMembers(string jniPeerTypeName, Type managedPeerType)
             : base(jniPeerTypeName, managedPeerType)
-        {
-        }
-
-        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface)
-            : base(jniPeerTypeName, managedPeerType, isInterface)
         {
         }
     }
@@ -194,10 +172,7 @@ namespace Android.Runtime
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, null);
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms);
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => JniHandleTable.HandleOf(Call(jobject, jmethod, null));
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JniHandleTable.HandleOf(Call(jobject, jmethod, parms));
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => JniRuntimeDispatch.To<int>(Call(jobject, jmethod, null));
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntimeDispatch.To<int>(Call(jobject, jmethod, parms));
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => JniRuntimeDispatch.To<bool>(Call(jobject, jmethod, null));
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntimeDispatch.To<bool>(Call(jobject, jmethod, parms));
 
         static object Field(IntPtr jobject, IntPtr jfieldID, bool isStatic)
@@ -214,11 +189,9 @@ namespace Android.Runtime
 
         public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID) => JniHandleTable.HandleOf(Field(jobject, jfieldID, false));
         public static bool GetBooleanField(IntPtr jobject, IntPtr jfieldID) => JniRuntimeDispatch.To<bool>(Field(jobject, jfieldID, false));
-        public static int GetIntField(IntPtr jobject, IntPtr jfieldID) => JniRuntimeDispatch.To<int>(Field(jobject, jfieldID, false));
         public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID) => JniHandleTable.HandleOf(Field(jclass, jfieldID, true));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val) => Store(jobject, jfieldID, JniHandleTable.Get(val));
         public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => Store(jobject, jfieldID, val);
-        public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => Store(jobject, jfieldID, val);
     }
 
     /// <summary>A System.IO.Stream passed to Java: the stream itself behind a local handle.</summary>

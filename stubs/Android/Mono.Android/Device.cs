@@ -53,26 +53,36 @@ namespace Android.Stubs
                 Effects.Clear();
         }
 
-        /// <summary>Creates the service the Intent targets once (OnCreate), then runs OnStartCommand(intent, 0, startId).</summary>
-        public static ComponentName StartService(Context context, Intent intent, bool foreground)
+        /// <summary>The running service the Intent targets, created if there is none (created says so); null, logged, if it targets none.</summary>
+        static global::Android.App.Service ServiceFor(Intent intent, bool bind, out bool created)
         {
+            created = false;
             var type = intent?.Component?.ManagedType;
             if (type == null || !typeof(global::Android.App.Service).IsAssignableFrom(type))
             {
                 Log($"no service for {intent}");
                 return null;
             }
-            global::Android.App.Service service;
-            bool created = false;
             lock (gate)
             {
-                if (!Services.TryGetValue(type, out service))
+                if (!Services.TryGetValue(type, out var service))
                 {
                     Services[type] = service = (global::Android.App.Service)Activator.CreateInstance(type);
                     created = true;
                 }
+                if (bind)
+                    Bound.Add(type);
+                return service;
             }
-            Log($"{(foreground ? "foreground service" : "service")} started: {type.Name}{(intent.Action != null ? " (" + intent.Action + ")" : "")}");
+        }
+
+        /// <summary>Creates the service the Intent targets once (OnCreate), then runs OnStartCommand(intent, 0, startId).</summary>
+        public static ComponentName StartService(Context context, Intent intent, bool foreground)
+        {
+            var service = ServiceFor(intent, false, out bool created);
+            if (service == null)
+                return null;
+            Log($"{(foreground ? "foreground service" : "service")} started: {intent.Component.ManagedType.Name}{(intent.Action != null ? " (" + intent.Action + ")" : "")}");
             if (created)
                 service.OnCreate();
             int id = ++startId;
@@ -84,24 +94,10 @@ namespace Android.Stubs
         /// <summary>A client binds the service the Intent targets: created once (OnCreate), then OnBind.</summary>
         public static global::Android.App.Service BindService(Intent intent)
         {
-            var type = intent?.Component?.ManagedType;
-            if (type == null || !typeof(global::Android.App.Service).IsAssignableFrom(type))
-            {
-                Log($"no service for {intent}");
+            var service = ServiceFor(intent, true, out bool created);
+            if (service == null)
                 return null;
-            }
-            global::Android.App.Service service;
-            bool created = false;
-            lock (gate)
-            {
-                if (!Services.TryGetValue(type, out service))
-                {
-                    Services[type] = service = (global::Android.App.Service)Activator.CreateInstance(type);
-                    created = true;
-                }
-                Bound.Add(type);
-            }
-            Log($"service bound: {type.Name}{(intent.Action != null ? " (" + intent.Action + ")" : "")}");
+            Log($"service bound: {intent.Component.ManagedType.Name}{(intent.Action != null ? " (" + intent.Action + ")" : "")}");
             if (created)
                 service.OnCreate();
             service.OnBind(intent);
@@ -175,18 +171,6 @@ namespace Android.Stubs
             activity.PerformStart();
             activity.PerformResume();
             return activity;
-        }
-
-        public static void DeliverNewIntent(Activity activity, Intent intent) => activity.PerformNewIntent(intent);
-
-        /// <summary>Runs OnPause, OnStop, OnDestroy.</summary>
-        public static void DestroyActivity(Activity activity)
-        {
-            activity.PerformPause();
-            activity.PerformStop();
-            activity.PerformDestroy();
-            if (CurrentActivity == activity)
-                CurrentActivity = null;
         }
 
         /// <summary>Creates the [Application] class (its (IntPtr, JniHandleOwnership) constructor, else the parameterless one) and runs OnCreate.</summary>

@@ -137,12 +137,6 @@ namespace Android.Runtime
         {
         }
 
-        public JavaDictionary(IDictionary<K, V> items)
-        {
-            foreach (var e in items)
-                map[Key(e.Key)] = e.Value;
-        }
-
         static K K_(object key) => (K)JniRuntimeDispatch.Coerce(key, typeof(K));
         static V V_(object value) => (V)JniRuntimeDispatch.Coerce(value, typeof(V));
 

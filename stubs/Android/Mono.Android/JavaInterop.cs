@@ -10,14 +10,6 @@ namespace Java.Interop
         Invalid = 0,
         Local = 1,
         Global = 2,
-        WeakGlobal = 3,
-    }
-
-    public enum JniManagedPeerStates
-    {
-        None = 0,
-        Activatable = 1,
-        Replaceable = 2,
     }
 
     /// <summary>A handle from JniHandleTable; IntPtr.Zero is Java null.</summary>
@@ -31,7 +23,6 @@ namespace Java.Interop
 
         public IntPtr Handle { get; }
         public JniObjectReferenceType Type { get; }
-        public bool IsValid => Handle != IntPtr.Zero;
     }
 
     /// <summary>One JNI argument slot (8 bytes); JniRuntimeDispatch reads it by the member's signature.</summary>
@@ -61,16 +52,7 @@ namespace Java.Interop
 
     public interface IJavaPeerable : IDisposable
     {
-        int JniIdentityHashCode { get; }
-        JniManagedPeerStates JniManagedPeerState { get; }
-        JniPeerMembers JniPeerMembers { get; }
         JniObjectReference PeerReference { get; }
-        void DisposeUnlessReferenced();
-        void Disposed();
-        void Finalized();
-        void SetJniIdentityHashCode(int value);
-        void SetJniManagedPeerState(JniManagedPeerStates value);
-        void SetPeerReference(JniObjectReference reference);
     }
 
     /// <summary>A Java class by its JNI name; its PeerReference is one handle per name.</summary>
@@ -152,19 +134,13 @@ namespace Java.Interop
             public void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
             public JniObjectReference InvokeAbstractObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.ToReference(Call(encodedMember, self, parameters));
             public bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<bool>(Call(encodedMember, self, parameters));
-            public sbyte InvokeAbstractSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<sbyte>(Call(encodedMember, self, parameters));
-            public char InvokeAbstractCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<char>(Call(encodedMember, self, parameters));
-            public short InvokeAbstractInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<short>(Call(encodedMember, self, parameters));
             public int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<int>(Call(encodedMember, self, parameters));
-            public long InvokeAbstractInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<long>(Call(encodedMember, self, parameters));
             public float InvokeAbstractSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<float>(Call(encodedMember, self, parameters));
-            public double InvokeAbstractDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<double>(Call(encodedMember, self, parameters));
 
             public void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
             public JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.ToReference(Call(encodedMember, self, parameters));
             public bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<bool>(Call(encodedMember, self, parameters));
             public sbyte InvokeVirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<sbyte>(Call(encodedMember, self, parameters));
-            public char InvokeVirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<char>(Call(encodedMember, self, parameters));
             public short InvokeVirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<short>(Call(encodedMember, self, parameters));
             public int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<int>(Call(encodedMember, self, parameters));
             public long InvokeVirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<long>(Call(encodedMember, self, parameters));
@@ -174,13 +150,9 @@ namespace Java.Interop
             public void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call(encodedMember, self, parameters);
             public JniObjectReference InvokeNonvirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.ToReference(Call(encodedMember, self, parameters));
             public bool InvokeNonvirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<bool>(Call(encodedMember, self, parameters));
-            public sbyte InvokeNonvirtualSByteMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<sbyte>(Call(encodedMember, self, parameters));
-            public char InvokeNonvirtualCharMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<char>(Call(encodedMember, self, parameters));
-            public short InvokeNonvirtualInt16Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<short>(Call(encodedMember, self, parameters));
             public int InvokeNonvirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<int>(Call(encodedMember, self, parameters));
             public long InvokeNonvirtualInt64Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<long>(Call(encodedMember, self, parameters));
             public float InvokeNonvirtualSingleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<float>(Call(encodedMember, self, parameters));
-            public double InvokeNonvirtualDoubleMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntimeDispatch.To<double>(Call(encodedMember, self, parameters));
         }
 
         public sealed class JniInstanceFields
@@ -198,7 +170,6 @@ namespace Java.Interop
             public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.ToReference(Get(encodedMember, self));
             public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.To<bool>(Get(encodedMember, self));
             public sbyte GetSByteValue(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.To<sbyte>(Get(encodedMember, self));
-            public char GetCharValue(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.To<char>(Get(encodedMember, self));
             public short GetInt16Value(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.To<short>(Get(encodedMember, self));
             public int GetInt32Value(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.To<int>(Get(encodedMember, self));
             public long GetInt64Value(string encodedMember, IJavaPeerable self) => JniRuntimeDispatch.To<long>(Get(encodedMember, self));
@@ -208,7 +179,6 @@ namespace Java.Interop
             public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, JniHandleTable.Get(value.Handle));
             public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, sbyte value) => Set(encodedMember, self, value);
-            public void SetValue(string encodedMember, IJavaPeerable self, char value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, short value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, long value) => Set(encodedMember, self, value);
@@ -230,13 +200,9 @@ namespace Java.Interop
             public void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Call(encodedMember, parameters);
             public JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.ToReference(Call(encodedMember, parameters));
             public bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<bool>(Call(encodedMember, parameters));
-            public sbyte InvokeSByteMethod(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<sbyte>(Call(encodedMember, parameters));
-            public char InvokeCharMethod(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<char>(Call(encodedMember, parameters));
-            public short InvokeInt16Method(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<short>(Call(encodedMember, parameters));
             public int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<int>(Call(encodedMember, parameters));
             public long InvokeInt64Method(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<long>(Call(encodedMember, parameters));
             public float InvokeSingleMethod(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<float>(Call(encodedMember, parameters));
-            public double InvokeDoubleMethod(string encodedMember, JniArgumentValue* parameters) => JniRuntimeDispatch.To<double>(Call(encodedMember, parameters));
         }
 
         public sealed class JniStaticFields
@@ -252,18 +218,9 @@ namespace Java.Interop
             void Set(string id, object value) => JniRuntimeDispatch.SetField(m.JniPeerTypeName, null, id, value);
 
             public JniObjectReference GetObjectValue(string encodedMember) => JniRuntimeDispatch.ToReference(Get(encodedMember));
-            public bool GetBooleanValue(string encodedMember) => JniRuntimeDispatch.To<bool>(Get(encodedMember));
             public int GetInt32Value(string encodedMember) => JniRuntimeDispatch.To<int>(Get(encodedMember));
-            public long GetInt64Value(string encodedMember) => JniRuntimeDispatch.To<long>(Get(encodedMember));
-            public float GetSingleValue(string encodedMember) => JniRuntimeDispatch.To<float>(Get(encodedMember));
-            public double GetDoubleValue(string encodedMember) => JniRuntimeDispatch.To<double>(Get(encodedMember));
 
-            public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, JniHandleTable.Get(value.Handle));
-            public void SetValue(string encodedMember, bool value) => Set(encodedMember, value);
             public void SetValue(string encodedMember, int value) => Set(encodedMember, value);
-            public void SetValue(string encodedMember, long value) => Set(encodedMember, value);
-            public void SetValue(string encodedMember, float value) => Set(encodedMember, value);
-            public void SetValue(string encodedMember, double value) => Set(encodedMember, value);
         }
     }
 

@@ -11,8 +11,6 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
         IntPtr handle;
-        int identityHashCode;
-        JniManagedPeerStates peerState;
 
         public Object()
         {
@@ -34,15 +32,7 @@ namespace Java.Lang
         protected virtual System.Type ThresholdType => typeof(Object);
         public Class Class => Class.FromType(GetType());
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
-        {
-            if (handle == value)
-                return;
-            if (handle != IntPtr.Zero)
-                JniHandleTable.UnbindPeer(handle, this);
-            handle = value;
-            JniHandleTable.BindPeer(value, this);
-        }
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => JniHandleTable.Rebind(this, ref handle, value);
 
         internal IntPtr EnsureHandle()
         {
@@ -63,13 +53,7 @@ namespace Java.Lang
             GC.SuppressFinalize(this);
         }
 
-        protected virtual void Dispose(bool disposing)
-        {
-            if (handle == IntPtr.Zero)
-                return;
-            JniHandleTable.UnbindPeer(handle, this);
-            handle = IntPtr.Zero;
-        }
+        protected virtual void Dispose(bool disposing) => JniHandleTable.Rebind(this, ref handle, IntPtr.Zero);
 
         public override string ToString()
         {
@@ -77,27 +61,10 @@ namespace Java.Lang
             return javaObject != null ? javaObject.ToString() : base.ToString();
         }
 
-        int IJavaPeerable.JniIdentityHashCode => identityHashCode;
-        JniManagedPeerStates IJavaPeerable.JniManagedPeerState => peerState;
-        void IJavaPeerable.DisposeUnlessReferenced() => Dispose();
-        void IJavaPeerable.Disposed() { }
-        void IJavaPeerable.Finalized() { }
-        void IJavaPeerable.SetJniIdentityHashCode(int value) => identityHashCode = value;
-        void IJavaPeerable.SetJniManagedPeerState(JniManagedPeerStates value) => peerState = value;
-        void IJavaPeerable.SetPeerReference(JniObjectReference reference) => SetHandle(reference.Handle, JniHandleOwnership.DoNotTransfer);
-
         public static implicit operator Object(string value) => value == null ? null : new String(value);
-        public static implicit operator Object(bool value) => new Boolean(value);
-        public static implicit operator Object(int value) => new Integer(value);
-        public static implicit operator Object(long value) => new Long(value);
-        public static implicit operator Object(float value) => new Float(value);
-        public static implicit operator Object(double value) => new Double(value);
         public static explicit operator string(Object value) => value?.ToString();
         public static explicit operator bool(Object value) => ((Boolean)value).BooleanValue();
-        public static explicit operator int(Object value) => ((Number)value).IntValue();
         public static explicit operator long(Object value) => ((Number)value).LongValue();
-        public static explicit operator float(Object value) => ((Number)value).FloatValue();
-        public static explicit operator double(Object value) => ((Number)value).DoubleValue();
     }
 
     /// <summary>Java's Throwable, a System.Exception as in .NET for Android, with the peer members of Object.</summary>
@@ -105,8 +72,6 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Throwable", typeof(Throwable));
         IntPtr handle;
-        int identityHashCode;
-        JniManagedPeerStates peerState;
 
         public Throwable()
         {
@@ -114,11 +79,6 @@ namespace Java.Lang
         }
 
         public Throwable(string message) : base(message)
-        {
-            EnsureHandle();
-        }
-
-        public Throwable(string message, Throwable cause) : base(message, cause)
         {
             EnsureHandle();
         }
@@ -137,15 +97,7 @@ namespace Java.Lang
         protected virtual IntPtr ThresholdClass => JniPeerMembers.JniPeerType.PeerReference.Handle;
         protected virtual System.Type ThresholdType => typeof(Throwable);
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
-        {
-            if (handle == value)
-                return;
-            if (handle != IntPtr.Zero)
-                JniHandleTable.UnbindPeer(handle, this);
-            handle = value;
-            JniHandleTable.BindPeer(value, this);
-        }
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer) => JniHandleTable.Rebind(this, ref handle, value);
 
         internal IntPtr EnsureHandle()
         {
@@ -160,37 +112,18 @@ namespace Java.Lang
             GC.SuppressFinalize(this);
         }
 
-        protected virtual void Dispose(bool disposing)
-        {
-            if (handle == IntPtr.Zero)
-                return;
-            JniHandleTable.UnbindPeer(handle, this);
-            handle = IntPtr.Zero;
-        }
-
-        int IJavaPeerable.JniIdentityHashCode => identityHashCode;
-        JniManagedPeerStates IJavaPeerable.JniManagedPeerState => peerState;
-        void IJavaPeerable.DisposeUnlessReferenced() => Dispose();
-        void IJavaPeerable.Disposed() { }
-        void IJavaPeerable.Finalized() { }
-        void IJavaPeerable.SetJniIdentityHashCode(int value) => identityHashCode = value;
-        void IJavaPeerable.SetJniManagedPeerState(JniManagedPeerStates value) => peerState = value;
-        void IJavaPeerable.SetPeerReference(JniObjectReference reference) => SetHandle(reference.Handle, JniHandleOwnership.DoNotTransfer);
+        protected virtual void Dispose(bool disposing) => JniHandleTable.Rebind(this, ref handle, IntPtr.Zero);
     }
 
     public class Exception : Throwable
     {
         public Exception() { }
-        public Exception(string message) : base(message) { }
-        public Exception(string message, Throwable cause) : base(message, cause) { }
         public Exception(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public class Error : Throwable
     {
-        public Error() { }
         public Error(string message) : base(message) { }
-        public Error(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     /// <summary>Thrown by JniRuntimeDispatch when no stand-in holds a called method; the message names class, member and signature.</summary>
@@ -256,7 +189,6 @@ namespace Java.Lang
         }
 
         public bool BooleanValue() => value;
-        public static Boolean ValueOf(bool b) => new Boolean(b);
         public override string ToString() => value ? "true" : "false";
         public override bool Equals(object obj) => obj is Boolean b && b.value == value;
         public override int GetHashCode() => value.GetHashCode();
@@ -271,7 +203,6 @@ namespace Java.Lang
             this.value = value;
         }
 
-        public static Integer ValueOf(int i) => new Integer(i);
         public override int IntValue() => value;
         public override long LongValue() => value;
         public override float FloatValue() => value;
@@ -290,7 +221,6 @@ namespace Java.Lang
             this.value = value;
         }
 
-        public static Long ValueOf(long l) => new Long(l);
         public override int IntValue() => (int)value;
         public override long LongValue() => value;
         public override float FloatValue() => value;
@@ -309,7 +239,6 @@ namespace Java.Lang
             this.value = value;
         }
 
-        public static Float ValueOf(float f) => new Float(f);
         public override int IntValue() => (int)value;
         public override long LongValue() => (long)value;
         public override float FloatValue() => value;
@@ -328,7 +257,6 @@ namespace Java.Lang
             this.value = value;
         }
 
-        public static Double ValueOf(double d) => new Double(d);
         public override int IntValue() => (int)value;
         public override long LongValue() => (long)value;
         public override float FloatValue() => (float)value;
@@ -340,7 +268,6 @@ namespace Java.Lang
 
     public interface IRunnable : IJavaObject
     {
-        void Run();
     }
 
     public interface ICloneable : IJavaObject
@@ -349,9 +276,6 @@ namespace Java.Lang
 
     public class Thread : Object, IRunnable
     {
-        public Thread() { }
-        protected Thread(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public virtual void Run() { }
     }
 }
 
@@ -359,7 +283,6 @@ namespace Java.Lang.Ref
 {
     public class WeakReference : Java.Lang.Object
     {
-        protected WeakReference(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
 

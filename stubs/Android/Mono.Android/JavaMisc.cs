@@ -12,20 +12,16 @@ namespace Java.IO
 
     public abstract class InputStream : Java.Lang.Object
     {
-        protected InputStream() { }
-        protected InputStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public abstract class OutputStream : Java.Lang.Object
     {
-        protected OutputStream() { }
         protected OutputStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void Write(int oneByte);
     }
 
     public class DataInputStream : InputStream
     {
-        protected DataInputStream(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
 
@@ -33,12 +29,10 @@ namespace Java.Net
 {
     public sealed class URI : Java.Lang.Object
     {
-        internal URI(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public abstract class HttpURLConnection : Java.Lang.Object
     {
-        protected HttpURLConnection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
 
@@ -46,7 +40,6 @@ namespace Java.Nio.Channels
 {
     public abstract class FileChannel : Java.Lang.Object
     {
-        protected FileChannel(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
 
@@ -58,7 +51,6 @@ namespace Java.Util
         readonly Dictionary<Java.Lang.Object, Java.Lang.Object> map = new Dictionary<Java.Lang.Object, Java.Lang.Object>();
 
         public HashMap() { }
-        protected HashMap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Java.Lang.Object Put(Java.Lang.Object key, Java.Lang.Object value)
         {
@@ -67,27 +59,19 @@ namespace Java.Util
             return previous;
         }
 
-        public Java.Lang.Object Get(Java.Lang.Object key) => map.TryGetValue(key, out var value) ? value : null;
-        public bool ContainsKey(Java.Lang.Object key) => map.ContainsKey(key);
-        public int Size() => map.Count;
-        public ICollection<Java.Lang.Object> KeySet() => map.Keys.ToList();
         public override string ToString() => "{" + string.Join(", ", map.Select(e => e.Key + "=" + e.Value)) + "}";
     }
 
     public class LinkedHashMap : HashMap
     {
-        public LinkedHashMap() { }
-        protected LinkedHashMap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public class Properties : Java.Lang.Object
     {
-        protected Properties(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public class Date : Java.Lang.Object
     {
-        protected Date(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }
 
@@ -95,7 +79,6 @@ namespace Java.Util.Concurrent
 {
     public class ArrayBlockingQueue : Java.Lang.Object
     {
-        protected ArrayBlockingQueue(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     public interface IThreadFactory : IJavaObject

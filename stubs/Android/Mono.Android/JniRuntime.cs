@@ -29,11 +29,6 @@ namespace Java.Interop
         static readonly Dictionary<object, IntPtr> lasting = new Dictionary<object, IntPtr>(ReferenceEqualityComparer.Instance);
         static long next;
 
-        public static int Count
-        {
-            get { lock (gate) return entries.Count; }
-        }
-
         /// <summary>A new handle with nothing behind it yet (StartCreateInstance, a peer without one).</summary>
         public static IntPtr NewHandle()
         {
@@ -87,7 +82,7 @@ namespace Java.Interop
             }
         }
 
-        public static void BindPeer(IntPtr handle, object peer)
+        static void BindPeer(IntPtr handle, object peer)
         {
             if (handle == IntPtr.Zero)
                 return;
@@ -100,7 +95,18 @@ namespace Java.Interop
             }
         }
 
-        public static void UnbindPeer(IntPtr handle, object peer)
+        /// <summary>Moves a peer from its handle to another (IntPtr.Zero: none), as Object's and Throwable's SetHandle and Dispose do.</summary>
+        internal static void Rebind(object peer, ref IntPtr handle, IntPtr value)
+        {
+            if (handle == value)
+                return;
+            if (handle != IntPtr.Zero)
+                UnbindPeer(handle, peer);
+            handle = value;
+            BindPeer(value, peer);
+        }
+
+        static void UnbindPeer(IntPtr handle, object peer)
         {
             lock (gate)
             {
@@ -129,24 +135,11 @@ namespace Java.Interop
             }
         }
 
-        public static bool Contains(IntPtr handle)
-        {
-            lock (gate)
-                return entries.ContainsKey(handle);
-        }
-
         /// <summary>The Java side behind a handle, or null (managed-only peers have none).</summary>
         public static object GetJavaObject(IntPtr handle)
         {
             lock (gate)
                 return entries.TryGetValue(handle, out var entry) ? entry.JavaObject : null;
-        }
-
-        /// <summary>The first managed peer bound to a handle, or null.</summary>
-        public static object GetPeer(IntPtr handle)
-        {
-            lock (gate)
-                return entries.TryGetValue(handle, out var entry) && entry.Peers.Count > 0 ? entry.Peers[0] : null;
         }
 
         /// <summary>What Java sees behind a handle: its Java side, else its first peer.</summary>
@@ -158,13 +151,6 @@ namespace Java.Interop
                     return null;
                 return entry.JavaObject ?? (entry.Peers.Count > 0 ? entry.Peers[0] : null);
             }
-        }
-
-        /// <summary>The managed peer of a Java-side object, or null.</summary>
-        public static object PeerOf(object javaObject)
-        {
-            lock (gate)
-                return javaObject != null && lasting.TryGetValue(javaObject, out var handle) ? GetPeer(handle) : null;
         }
 
         internal static bool TryGet(IntPtr handle, out object javaObject, out object[] peers)
@@ -198,7 +184,7 @@ namespace Java.Interop
     /// The one dispatch point. Managed-to-Java calls (JniPeerMembers, JNIEnv) run the member of the Java-side object
     /// behind the peer's handle: a method carrying [Register(javaName, jniSignature, ...)], else a method (or a
     /// get/set/is property) with the Java name, any case, whose parameters fit the signature. Java-side classes are
-    /// found by JNI class name through [JavaClass] (scanned over loaded assemblies) or RegisterJavaClass.
+    /// found by JNI class name through [JavaClass] (scanned over loaded assemblies).
     /// Java-to-managed calls (Invoke on a managed peer) run the managed method whose [Register] carries that Java
     /// name and signature (on its class or its interfaces). A member nobody holds throws Java.Lang.NoSuchMethodError.
     /// </summary>
@@ -217,17 +203,6 @@ namespace Java.Interop
         const BindingFlags AnyStatic = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
 
         // ---- Java-side class registration ----
-
-        public static void RegisterJavaClass(string jniName, Type type)
-        {
-            lock (gate)
-            {
-                javaClasses[jniName] = type;
-                if (!javaClassNames.ContainsKey(type))
-                    javaClassNames[type] = jniName;
-                isJavaClass.Clear();
-            }
-        }
 
         /// <summary>Registers the [JavaClass] classes (and [Register] bound types) of an assembly.</summary>
         public static void RegisterAssembly(Assembly assembly)
@@ -401,50 +376,28 @@ namespace Java.Interop
         // ---- the dispatch point ----
 
         /// <summary>
-        /// Calls the Java member javaName/jniSignature on target: a Java-side object, a managed peer, or (static)
-        /// a Type or a JNI class name. Arguments are managed values; they are converted to the parameter types.
+        /// Calls the Java member javaName/jniSignature on target, a Java-side object or a managed peer (a listener).
+        /// Arguments are managed values; they are converted to the parameter types.
         /// </summary>
         public static object Invoke(object target, string javaName, string jniSignature, params object[] args)
         {
-            Type type;
-            object instance = null;
-            string className;
-            switch (target)
-            {
-                case string name:
-                    className = name;
-                    type = FindJavaClass(name) ?? throw NoMethod(name, javaName, jniSignature);
-                    break;
-                case Type t:
-                    type = t;
-                    className = ClassNameOf(t);
-                    break;
-                default:
-                    instance = target ?? throw new ArgumentNullException(nameof(target));
-                    type = target.GetType();
-                    className = ClassNameOf(type);
-                    break;
-            }
-            var method = FindMethod(type, javaName, jniSignature, instance == null) ?? throw NoMethod(className, javaName, jniSignature);
-            return InvokeMember(method, instance, args ?? System.Array.Empty<object>());
+            var type = target.GetType();
+            var method = FindMethod(type, javaName, jniSignature, false) ?? throw NoMethod(ClassNameOf(type), javaName, jniSignature);
+            return InvokeMember(method, target, args ?? System.Array.Empty<object>());
         }
 
         internal static object CallInstance(string className, IJavaPeerable self, string encodedMember, void* args)
         {
             var (name, sig) = Split(encodedMember);
-            var javaObject = JniHandleTable.GetJavaObject(self.PeerReference.Handle);
-            if (javaObject == null)
-                throw NoMethod(className, name, sig);
-            var method = FindMethod(javaObject.GetType(), name, sig, false) ?? throw NoMethod(className, name, sig);
-            return InvokeMember(method, javaObject, Decode(sig, args));
+            return CallJavaObject(self.PeerReference.Handle, className, name, sig, args);
         }
 
         internal static object CallHandle(IntPtr handle, string name, string sig, void* args)
+            => CallJavaObject(handle, ClassNameOfHandle(handle), name, sig, args);
+
+        static object CallJavaObject(IntPtr handle, string className, string name, string sig, void* args)
         {
-            var javaObject = JniHandleTable.GetJavaObject(handle);
-            var className = javaObject != null ? ClassNameOf(javaObject.GetType()) : ClassNameOfHandle(handle);
-            if (javaObject == null)
-                throw NoMethod(className, name, sig);
+            var javaObject = JniHandleTable.GetJavaObject(handle) ?? throw NoMethod(className, name, sig);
             var method = FindMethod(javaObject.GetType(), name, sig, false) ?? throw NoMethod(className, name, sig);
             return InvokeMember(method, javaObject, Decode(sig, args));
         }
@@ -473,33 +426,28 @@ namespace Java.Interop
         internal static object GetField(string className, IJavaPeerable self, string encodedMember)
         {
             var (name, sig) = Split(encodedMember);
-            var (member, target) = FieldOf(className, self, name, sig);
-            return member is FieldInfo f ? f.GetValue(target) : ((PropertyInfo)member).GetValue(target);
+            return Read(FieldOf(className, self, name, sig));
         }
 
         internal static void SetField(string className, IJavaPeerable self, string encodedMember, object value)
         {
             var (name, sig) = Split(encodedMember);
-            var (member, target) = FieldOf(className, self, name, sig);
-            if (member is FieldInfo f)
-                f.SetValue(target, Coerce(value, f.FieldType));
-            else
-                ((PropertyInfo)member).SetValue(target, Coerce(value, ((PropertyInfo)member).PropertyType));
+            Write(FieldOf(className, self, name, sig), value);
         }
 
-        internal static object GetField(IntPtr handle, string name, string sig, bool isStatic)
-        {
-            var (member, target) = FieldOf(handle, name, sig, isStatic);
-            return member is FieldInfo f ? f.GetValue(target) : ((PropertyInfo)member).GetValue(target);
-        }
+        internal static object GetField(IntPtr handle, string name, string sig, bool isStatic) => Read(FieldOf(handle, name, sig, isStatic));
 
-        internal static void SetField(IntPtr handle, string name, string sig, object value)
+        internal static void SetField(IntPtr handle, string name, string sig, object value) => Write(FieldOf(handle, name, sig, false), value);
+
+        static object Read((MemberInfo Member, object Target) field)
+            => field.Member is FieldInfo f ? f.GetValue(field.Target) : ((PropertyInfo)field.Member).GetValue(field.Target);
+
+        static void Write((MemberInfo Member, object Target) field, object value)
         {
-            var (member, target) = FieldOf(handle, name, sig, false);
-            if (member is FieldInfo f)
-                f.SetValue(target, Coerce(value, f.FieldType));
-            else
-                ((PropertyInfo)member).SetValue(target, Coerce(value, ((PropertyInfo)member).PropertyType));
+            if (field.Member is FieldInfo f)
+                f.SetValue(field.Target, Coerce(value, f.FieldType));
+            else if (field.Member is PropertyInfo p)
+                p.SetValue(field.Target, Coerce(value, p.PropertyType));
         }
 
         static (MemberInfo, object) FieldOf(string className, IJavaPeerable self, string name, string sig)

@@ -94,8 +94,6 @@ namespace Microsoft.Maui.ApplicationModel
 
     public enum PermissionStatus
     {
-        Unknown,
-        Denied,
         Granted
     }
 

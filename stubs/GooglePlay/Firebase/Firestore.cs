@@ -12,9 +12,6 @@ namespace Firebase.Firestore
 
     public class FirebaseFirestoreException : Java.Lang.Exception
     {
-        internal FirebaseFirestoreException()
-        {
-        }
     }
 
     public class FirebaseFirestore : Java.Lang.Object

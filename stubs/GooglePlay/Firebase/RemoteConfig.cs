@@ -3,8 +3,6 @@ namespace Firebase.RemoteConfig
 {
     public interface IConfigUpdateListener
     {
-        void OnError(FirebaseRemoteConfigException p0);
-
         void OnUpdate(ConfigUpdate p0);
     }
 
@@ -21,9 +19,6 @@ namespace Firebase.RemoteConfig
 
     public class FirebaseRemoteConfigException : Java.Lang.Exception
     {
-        internal FirebaseRemoteConfigException()
-        {
-        }
     }
 
     public class FirebaseRemoteConfig : Java.Lang.Object

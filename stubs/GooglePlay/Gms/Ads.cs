@@ -46,9 +46,6 @@ namespace Android.Gms.Ads
 
     public sealed class LoadAdError : Java.Lang.Object
     {
-        internal LoadAdError()
-        {
-        }
     }
 
     public abstract class AdListener : Java.Lang.Object

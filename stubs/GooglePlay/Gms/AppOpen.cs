@@ -16,22 +16,7 @@ namespace Android.Gms.Ads.AppOpen
         {
             // As Java would: call the managed method registered as onAdLoaded(AppOpenAd).
             internal void DeliverLoaded(AppOpenAd ad)
-            {
-                for (var type = GetType(); type != null; type = type.BaseType)
-                {
-                    foreach (var method in type.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
-                    {
-                        foreach (Android.Runtime.RegisterAttribute register in method.GetCustomAttributes(typeof(Android.Runtime.RegisterAttribute), false))
-                        {
-                            if (register.Name == "onAdLoaded" && register.Signature == "(Lcom/google/android/gms/ads/appopen/AppOpenAd;)V")
-                            {
-                                method.Invoke(this, new object[] { ad });
-                                return;
-                            }
-                        }
-                    }
-                }
-            }
+                => Java.Interop.JniRuntimeDispatch.Invoke(this, "onAdLoaded", "(Lcom/google/android/gms/ads/appopen/AppOpenAd;)V", ad);
         }
     }
 }
