@@ -57,34 +57,63 @@ namespace dornevel.Controls
         public AdControlView()
         {
             InitializeComponent();
-            CrossMauiMTAdmob.Current.OnAdLoaded += OnLoad_IsOpen;
-
-            CrossMauiMTAdmob.Current.OnBannerClosed += (object sender, OnClosedEventArgs e) =>
-            {
-                Console.WriteLine("Banner Closed!");
-            };
-            CrossMauiMTAdmob.Current.OnBannerClicked += (object sender, OnClickedEventArgs e) =>
-            {
-                Console.WriteLine("Banner Clicked!");
-            };
-            CrossMauiMTAdmob.Current.OnRewardedVideoAdLoadFailed += (object sender, OnAdFailedEventArgs e) =>
-            {
-                Console.WriteLine("OnReward Ad failed to load!");
-            };
-            CrossMauiMTAdmob.Current.OnRewardedVideoAdCompleted += (object sender, OnUserEarnedRewardEventArgs e) =>
-            {
-                Console.WriteLine("OnReward Ad finished!");
-            };
-            CrossMauiMTAdmob.Current.OnInterstitialClosed += (object sender, OnClosedEventArgs e) =>
-            {
-                Console.WriteLine("Interstital Closed!");
-            };
-            CrossMauiMTAdmob.Current.OnInterstitialClicked += (object sender, OnClickedEventArgs e) =>
-            {
-                Console.WriteLine("Interstitial Clicked!");
-            };
+            Loaded += OnViewLoaded;
+            Unloaded += OnViewUnloaded;
         }
         #endregion
+
+        private void OnViewLoaded(object sender, EventArgs e)
+        {
+            OnViewUnloaded(sender, e);
+            CrossMauiMTAdmob.Current.OnAdLoaded += OnLoad_IsOpen;
+            CrossMauiMTAdmob.Current.OnBannerClosed += OnBannerClosedHandler;
+            CrossMauiMTAdmob.Current.OnBannerClicked += OnBannerClickedHandler;
+            CrossMauiMTAdmob.Current.OnRewardedVideoAdLoadFailed += OnRewardedLoadFailedHandler;
+            CrossMauiMTAdmob.Current.OnRewardedVideoAdCompleted += OnRewardedCompletedHandler;
+            CrossMauiMTAdmob.Current.OnInterstitialClosed += OnInterstitialClosedHandler;
+            CrossMauiMTAdmob.Current.OnInterstitialClicked += OnInterstitialClickedHandler;
+        }
+
+        private void OnViewUnloaded(object sender, EventArgs e)
+        {
+            CrossMauiMTAdmob.Current.OnAdLoaded -= OnLoad_IsOpen;
+            CrossMauiMTAdmob.Current.OnBannerClosed -= OnBannerClosedHandler;
+            CrossMauiMTAdmob.Current.OnBannerClicked -= OnBannerClickedHandler;
+            CrossMauiMTAdmob.Current.OnRewardedVideoAdLoadFailed -= OnRewardedLoadFailedHandler;
+            CrossMauiMTAdmob.Current.OnRewardedVideoAdCompleted -= OnRewardedCompletedHandler;
+            CrossMauiMTAdmob.Current.OnInterstitialClosed -= OnInterstitialClosedHandler;
+            CrossMauiMTAdmob.Current.OnInterstitialClicked -= OnInterstitialClickedHandler;
+        }
+
+        private void OnBannerClosedHandler(object sender, OnClosedEventArgs e)
+        {
+            Console.WriteLine("Banner Closed!");
+        }
+
+        private void OnBannerClickedHandler(object sender, OnClickedEventArgs e)
+        {
+            Console.WriteLine("Banner Clicked!");
+        }
+
+        private void OnRewardedLoadFailedHandler(object sender, OnAdFailedEventArgs e)
+        {
+            Console.WriteLine("OnReward Ad failed to load!");
+        }
+
+        private void OnRewardedCompletedHandler(object sender, OnUserEarnedRewardEventArgs e)
+        {
+            Console.WriteLine("OnReward Ad finished!");
+        }
+
+        private void OnInterstitialClosedHandler(object sender, OnClosedEventArgs e)
+        {
+            Console.WriteLine("Interstital Closed!");
+        }
+
+        private void OnInterstitialClickedHandler(object sender, OnClickedEventArgs e)
+        {
+            Console.WriteLine("Interstitial Clicked!");
+        }
 
 
         #region Methods
