@@ -26,6 +26,7 @@ namespace App.Tests
             Assert.Equal(dornevel.Constants.AppConstants.AppName, item.Description.Title);
             Assert.NotNull(HeadUnit.Connect("com.evriren.radioapp"));
             Assert.Null(HeadUnit.Connect("com.example.other"));
+            Assert.Empty(HeadUnit.Children("OTHER"));
             Assert.Contains("auto connect com.example.other: no root (refused)", Device.Effects);
         }
 
@@ -61,6 +62,12 @@ namespace App.Tests
             Assert.Equal(PlaybackStateCode.Stopped, HeadUnit.Session.PlaybackState.State);
             Assert.Equal(stopped, PlayerState);
             Assert.Contains("service stopped: MusicService (still bound, keeps running)", Device.Effects);
+
+            // A plain play after the stop starts the service again.
+            Device.Clear();
+            HeadUnit.Play();
+            Assert.Contains("service started: MusicService", Device.Effects);
+            HeadUnit.Stop();
         }
     }
 }

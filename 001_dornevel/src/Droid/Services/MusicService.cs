@@ -214,7 +214,7 @@ namespace dornevel.Droid.Services
         private void LoadChildrenImpl(string parentId, MediaBrowserService.Result result)
         {
             // Only the "ROOT" id, as returned by OnGetRoot, produces items; any other parent id
-            // gets no result sent.
+            // gets an empty result.
             if (parentId == "ROOT")
             {
                 var mediaItems = new JavaList<MediaBrowser.MediaItem>();
@@ -231,6 +231,10 @@ namespace dornevel.Droid.Services
                 }
                
                 result.SendResult(mediaItems);
+            }
+            else
+            {
+                result.SendResult(new JavaList<MediaBrowser.MediaItem>());
             }
         }
 
@@ -385,6 +389,12 @@ namespace dornevel.Droid.Services
 
                     if (_playingQueue != null && _playingQueue.Count != 0)
                     {
+                        if (isIndexPlayable(_currentIndexQueue, _playingQueue))
+                        {
+                            currentMusicId = _playingQueue[_currentIndexQueue].Description.MediaId;
+                        }
+
+                        HandlePlayRequest();
                         MusicPlayState = PlaybackStateCode.Playing;
                         _Player.Play();
                         UpdatePlaybackState(null);  
