@@ -334,7 +334,7 @@ namespace dornevel
                 // The history keeps only the last 10 cue points of type "track".
                 mCuePointHistory.SetCueTypeFilter("track");
                 mCuePointHistory.SetMaxItems(10);
-                // Any exception here is caught and ignored, so OnCreate continues even if no
+                // Any exception here is caught and logged, so OnCreate continues even if no
                 // player was created.
                 try
                 {
@@ -346,12 +346,12 @@ namespace dornevel
                 }
                 catch (Exception ex)
                 {
-
+                    App.AppAnalytics.UploadError("MainActivity", ex.Message);
                 }
             }
             catch (Exception ex)
             {
-
+                App.AppAnalytics.UploadError("MainActivity", ex.Message);
             }
         }
         private void PlayerStateChanged(object sender, SyvoraPlayer.StateChangedEventArgs e)
