@@ -318,7 +318,7 @@ public partial class MainPage : ContentPage
     }
     private async void PodcastViewAll_ClickedAsync(object sender, EventArgs e)
     {
-        var newPage = new ArticleList("podcasts", myArticles.additionalListArticles.ToList());
+        var newPage = new ArticleList("podcasts", myPodcast.additionalListArticles.ToList());
         await Shell.Current.GoToAsync("podcastlist", new Dictionary<string, object> { { "DataPage", newPage } });
     }
 
@@ -328,12 +328,18 @@ public partial class MainPage : ContentPage
     /// </summary>
     private async void articlesCollectionFirst_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
-        var detailPage = new NewsDetails(e.CurrentSelection.FirstOrDefault() as NewsItem);
+        var item = e.CurrentSelection.FirstOrDefault() as NewsItem;
+        if (item == null) return;
+        ((CollectionView)sender).SelectedItem = null;
+        var detailPage = new NewsDetails(item);
         await Shell.Current.GoToAsync(nameof(NewsDetails), new Dictionary<string, object> { { "DataPage", detailPage } });
     }
     private async void podcastNetwork_SelectionChanged(object sender, SelectionChangedEventArgs e)
     {
-        var detailPage = new PodcastDetails(e.CurrentSelection.FirstOrDefault() as PodcastItem);
+        var item = e.CurrentSelection.FirstOrDefault() as PodcastItem;
+        if (item == null) return;
+        ((CollectionView)sender).SelectedItem = null;
+        var detailPage = new PodcastDetails(item);
         await Shell.Current.GoToAsync(nameof(PodcastDetails), new Dictionary<string, object> { { "DataPage", detailPage } });
     }
 }
