@@ -106,6 +106,9 @@ namespace dornevel
 
         private void SetUpTimers()
         {
+            aTimer?.Dispose();
+            fourHourTimer?.Dispose();
+            eightHourTimer?.Dispose();
             aTimer = new System.Timers.Timer(viewModel.NextShowStartTime);
             // Hook up the Elapsed event for the timer. 
             aTimer.Elapsed += OnTimedEvent;
@@ -390,6 +393,7 @@ namespace dornevel
                     // Exceptions are reported rather than rethrown. An async void override that
                     // throws would take down the app.
                     App.AppAnalytics.UploadError("MainPage", ex.Message);
+                    popup.Close();
                 }
             }
             else
@@ -469,8 +473,13 @@ namespace dornevel
             {
                 url = AppConstants.PodcastNetworkUrl;
             }
-            // Reads the first selected item without a count check, and the selection is left set.
+            // Reads the first selected item, and the selection is cleared so the same host can be picked again.
+            if (e == null || e.CurrentSelection == null || e.CurrentSelection.Count == 0)
+            {
+                return;
+            }
             var host = (Hosts)e.CurrentSelection[0];
+            (sender as CollectionView).SelectedItem = null;
             Uri uri = new Uri($"{url}podcasts/{host.Slug}");
             await Browser.Default.OpenAsync(uri, BrowserLaunchMode.SystemPreferred);
         }

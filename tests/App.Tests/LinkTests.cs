@@ -73,6 +73,8 @@ namespace App.Tests
 
             Assert.Equal($"browser opened {AppConstants.StationUrl}{article.Url}", After(() => phone.Tap("articlesCollectionFirst 0"), "browser"));
             Assert.Equal($"browser opened {Config(AppConstants.PODCAST_NETWORK_URL_KEY)}podcasts/{host.Slug}", After(() => phone.Tap("hostsCollection 0"), "browser"));
+            // The same host picked again opens again.
+            Assert.Equal($"browser opened {Config(AppConstants.PODCAST_NETWORK_URL_KEY)}podcasts/{host.Slug}", After(() => phone.Tap("hostsCollection 0"), "browser"));
             Assert.Equal($"browser opened {new Uri(banner.Url).AbsoluteUri}", After(() => phone.Tap("topBanners 0"), "browser"));
             Assert.Equal($"browser opened {Config(AppConstants.STATION_URL_KEY)}radioshow/national", After(() => phone.Tap("nationalshows"), "browser"));
         }
