@@ -18,6 +18,8 @@ namespace Android.Gms.Tasks
 
         public virtual Java.Lang.Object Result { get; }
 
+        public virtual Java.Lang.Exception Exception { get; }
+
         internal static Task FromResult(Java.Lang.Object result)
         {
             return new Task(true, result);

@@ -11,8 +11,8 @@ namespace dornevel.Platforms.Android.Services
     public class FirestoreService : IFirestore
     {
         /// <summary>
-        /// Completes only when the read succeeds and yields a snapshot; otherwise the task never
-        /// finishes.
+        /// Completes with the constants when the read succeeds and yields a snapshot; otherwise the
+        /// task is faulted.
         /// </summary>
         public Task<ConstantModel> GetConstantsAsync()
         {

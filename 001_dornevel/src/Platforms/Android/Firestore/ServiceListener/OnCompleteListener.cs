@@ -13,7 +13,7 @@ namespace dornevel.Platforms.Android.Firestore.ServiceListener
         }
         
         /// <summary>
-        /// Result is set only on success with a snapshot; failure leaves the awaiting task pending.
+        /// Result is set only on success with a snapshot; otherwise the awaiting task is faulted.
         /// </summary>
         public void OnComplete(global::Android.Gms.Tasks.Task task)
         {
@@ -23,11 +23,25 @@ namespace dornevel.Platforms.Android.Firestore.ServiceListener
                 {
                     var constant = new ConstantModel();
                     constant.StationUrl = document.GetString("StationUrl");
-                    // The cast throws if SyvoraSiteId is missing, because GetLong returns null.
-                    constant.SyvoraSiteId = (long)document.GetLong("SyvoraSiteId");
+                    // GetLong returns null if SyvoraSiteId is missing, so the task is faulted instead.
+                    var siteId = document.GetLong("SyvoraSiteId");
+                    if (siteId == null)
+                    {
+                        _tcs.TrySetException(new System.InvalidOperationException("SyvoraSiteId is missing."));
+                        return;
+                    }
+                    constant.SyvoraSiteId = (long)siteId;
     
                     _tcs.TrySetResult(constant);
                 }
+                else
+                {
+                    _tcs.TrySetException(new System.InvalidOperationException("Result is not a document snapshot."));
+                }
+            }
+            else
+            {
+                _tcs.TrySetException(task.Exception ?? new System.Exception("Firestore request failed."));
             }
         }
     }
