@@ -40,6 +40,10 @@ namespace App.Tests
             Assert.Equal(typeof(dornevel.MainActivity), activity.Component.ManagedType);
             Assert.Equal(Link, activity.GetStringExtra("dl"));
             Assert.Equal(ActivityFlags.ClearTop | ActivityFlags.SingleTop, activity.Flags);
+
+            // A data-only message, with no notification payload, still posts one for its link.
+            PushCommands.Deliver(new Dictionary<string, string> { ["dl"] = Link + "?data-only", ["dlid"] = "8" });
+            Assert.Equal(Link + "?data-only", Device.Notifications[Device.LastPostedId].ContentIntent.Intent.GetStringExtra("dl"));
             PushCommands.SetForeground(true);
         }
 

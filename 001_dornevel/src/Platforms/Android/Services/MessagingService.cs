@@ -63,8 +63,8 @@ namespace dornevel.Platforms.Android.Services
                 if (msg.dl != null)
                 {
                     // Title and body come from the notification payload, so a data-only message
-                    // with "dl" has no such payload to read.
-                    sendNotification(message.GetNotification().Title, message.GetNotification().Body, msg);
+                    // with "dl" is posted without them.
+                    sendNotification(message.GetNotification()?.Title, message.GetNotification()?.Body, msg);
                 }
 
             }
@@ -133,9 +133,9 @@ namespace dornevel.Platforms.Android.Services
             // Both PendingIntents use request code 0; only one is attached to a given
             // notification.
             PendingIntent pendingIntent = PendingIntent.GetActivity(this, 0, intent,
-                PendingIntentFlags.Immutable);
+                PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent);
             PendingIntent pendingIntent2 = PendingIntent.GetActivity(this, 0, intent2,
-                PendingIntentFlags.Immutable);
+                PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent);
 
             string notificationChannelId = "fcm_default_channel";
             global::Android.Net.Uri defaultSoundUri = RingtoneManager.GetDefaultUri(RingtoneType.Notification);
