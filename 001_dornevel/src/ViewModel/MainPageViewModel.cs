@@ -484,7 +484,7 @@ namespace dornevel.ViewModel
                 App.AppAnalytics.UploadError("MainPageViewModel", ex.Message);
 
                 //for error 429
-                Thread.Sleep(3000);
+                await Task.Delay(3000);
 
                 try
                 {
@@ -525,20 +525,8 @@ namespace dornevel.ViewModel
 
             var lastUpdate = App.SqliteDataStore.GetAllDataAsync<SettingsModel>()[0];
 
-            // Uses the cache when LastUpdate is the same station-local calendar day; otherwise it
-            // reloads everything from the API.
-            if (cstTime.Date == DateTime.Parse(lastUpdate.Value).Date) 
-            {
-                /// use data from local database
-                await GetOnAirNowLocal(false);
-            }
-            else 
-            {
-                await GetAllInfoFromApi();
-            }
-
-            // Site can still be null when the cache path was taken on a fresh launch, so it is
-            // rebuilt from the cached row before calculateNextShow needs its time code.
+            // Site can still be null on a fresh launch, so it is rebuilt from the cached row
+            // before GetOnAirNowLocal and calculateNextShow need its time code.
             if (Site is null)
             {
                 Site site = new Site();
@@ -550,6 +538,18 @@ namespace dornevel.ViewModel
                 site.LocalTimeCode = isdata[0].LocalTimeCode;
 
                 Site = site;
+            }
+
+            // Uses the cache when LastUpdate is the same station-local calendar day; otherwise it
+            // reloads everything from the API.
+            if (cstTime.Date == DateTime.Parse(lastUpdate.Value).Date) 
+            {
+                /// use data from local database
+                await GetOnAirNowLocal(false);
+            }
+            else 
+            {
+                await GetAllInfoFromApi();
             }
 
             NextShowStartTime = calculateNextShow(Site.LocalTimeCode);
