@@ -78,8 +78,8 @@ namespace MobileWebApiLibrary.Model
         {
             var vidMediaList = _links?.wpfeaturedmedia?.Where(m => m?.media_type == "video");
             // Preference order: a player.zype.com href, then a 480-pixel-high rendition, then the
-            // first video. A video with a null href or media_details throws here.
-            var vidMedia = vidMediaList?.FirstOrDefault(m => m.href.Contains("player.zype.com")) ?? vidMediaList?.FirstOrDefault(m => m.media_details.height == 480) ?? vidMediaList?.FirstOrDefault();
+            // first video. A video with a null href or media_details is passed over by those checks.
+            var vidMedia = vidMediaList?.FirstOrDefault(m => m.href?.Contains("player.zype.com") == true) ?? vidMediaList?.FirstOrDefault(m => m.media_details?.height == 480) ?? vidMediaList?.FirstOrDefault();
             return vidMedia;
         }
 
