@@ -120,6 +120,9 @@ namespace obdemex
             InitializeDataStoreAsync();
             // Replaces the row with the same primary key; with an auto-increment key of 0 it
             // inserts a new row.
+            var pk = Database.GetMapping(typeof(T)).PK;
+            if (pk != null && pk.IsAutoInc && Convert.ToInt64(pk.GetValue(Data)) == 0)
+                return Database.Insert(Data, typeof(T)) != 0;
             return Database.InsertOrReplace(Data, typeof(T)) != 0;
         }
 

@@ -62,12 +62,12 @@ namespace Library.Tests
             b.Value = "new";
             Assert.True(store.UpdateAllDataAsync(new[] { b }));
             Assert.True(store.InsertOrReplace(new SettingsModel { Id = a.Id, Setting = "LastUpdate", Value = "replaced" }));
-            // A key of 0 is written as it is, so a second such row replaces the first.
+            // A new row, with an auto-increment key of 0, is added rather than replacing another.
             Assert.True(store.InsertOrReplace(new SettingsModel { Setting = "Extra", Value = "added" }));
             Assert.True(store.InsertOrReplace(new SettingsModel { Setting = "Extra", Value = "added again" }));
 
-            var rows = store.GetAllDataAsync<SettingsModel>().ToDictionary(s => s.Id, s => s.Value);
-            Assert.Equal(new Dictionary<int, string> { [0] = "added again", [a.Id] = "replaced", [b.Id] = "new" }, rows);
+            var rows = store.GetAllDataAsync<SettingsModel>().Select(s => s.Value);
+            Assert.Equal(new[] { "replaced", "new", "added", "added again" }, rows);
         }
 
         [Fact]
