@@ -8,10 +8,10 @@ namespace Com.Miredex.Player
 	[global::Android.Runtime.Register ("com/miredex/player/StationPlayer", DoNotGenerateAcw=true)]
 	public class StationPlayer : global::Com.Miredex.Player.MediaPlayer {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.miredex.player']/class[@name='StationPlayer']/field[@name='a']"
-		[global::Android.Runtime.Register ("A")]
+		[global::Android.Runtime.Register ("a")]
 		public static global::System.String A {
 			get {
-				const string __id = "A.Ljava/lang/String;";
+				const string __id = "a.Ljava/lang/String;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// TransferLocalRef hands the local reference returned by the field read to the
 				// conversion, which frees it; reusing that handle after this line is invalid.
