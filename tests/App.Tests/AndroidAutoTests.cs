@@ -1,4 +1,4 @@
-// Job 11 (PLAN.md): Android Auto through the device's head unit: MusicService's root only for listed packages with one playable station under ROOT, and the session's transport controls reaching 004's SyvoraPlayer.
+// Android Auto through the device's head unit: MusicService's root only for listed packages with one playable station under ROOT, and the session's transport controls reaching 004's SyvoraPlayer.
 using Android.Media.Session;
 using Stubs.Device;
 using Device = Android.Stubs.Device;

@@ -1,4 +1,4 @@
-// Jobs 7-9 and 12 (PLAN.md): footer, flyout and page links, calling the studio, remote config and analytics, through the app as the device starts it.
+// Footer, flyout and page links, calling the studio, remote config and analytics, through the app as the device starts it.
 using System.Text.Json;
 using dornevel.Constants;
 using dornevel.Models;

@@ -1,4 +1,4 @@
-// Jobs 5 and 6 and the track history (PLAN.md): listen live, the notification's STOP/PLAY actions, and IPlayer.History, through 004's binding on the streaming SDK stand-in.
+// Listen live, the notification's STOP/PLAY actions, and IPlayer.History, through 004's binding on the streaming SDK stand-in.
 using Device = Android.Stubs.Device;
 using Microsoft.Maui.Controls;
 using Stubs.Device;

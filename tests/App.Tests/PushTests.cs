@@ -1,4 +1,4 @@
-// Job 10 (PLAN.md): a push message posts a notification, tapping it opens the link (running app and cold start), a new FCM token is saved and posted.
+// A push message posts a notification, tapping it opens the link (running app and cold start), a new FCM token is saved and posted.
 using System.Diagnostics;
 using System.Text.Json;
 using Android.Content;

@@ -1,4 +1,4 @@
-// Jobs 1-4 of PLAN.md from the start: launch, the first run, later runs through each cache-age branch, and on air now, each through the app as the device starts it.
+// From the start: launch, the first run, later runs through each cache-age branch, and on air now, each through the app as the device starts it.
 using System.Text.Json.Nodes;
 using SQLite;
 using Stubs.Device;
