@@ -199,10 +199,10 @@ namespace dornevel.Platforms.Android.Syvora
             App.Playing = false;
             switch (state)
             {
-                case 201:
+                case Com.Miredex.Player.MediaPlayer.StateConnecting:
                     MessagingCenter.Send<object>(new object(), "LoadingKeep");
                     return;
-                case 203:
+                case Com.Miredex.Player.MediaPlayer.StatePlaying:
                     App.Playing = true;
                     break;
             }
