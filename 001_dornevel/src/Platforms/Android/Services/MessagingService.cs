@@ -108,7 +108,7 @@ namespace dornevel.Platforms.Android.Services
         {
             var state = new ActivityManager.RunningAppProcessInfo();
             ActivityManager.GetMyMemoryState(state);
-            return state.Importance == Importance.Foreground || (int)state.Importance == (int)Importance.Visible;
+            return state.Importance == Importance.Foreground || state.Importance == Importance.Visible;
         }
 
         // In the background a tap opens MainActivity with the link as extras; in the foreground it
