@@ -90,16 +90,16 @@ namespace dornevel.Platforms.Android.Services
             System.Console.WriteLine("Done");
         }
         // Saves the token locally before sending it, so it is kept even if the server call fails.
-        private async void sendRegistrationTokenToServer(string p0)
+        private async void sendRegistrationTokenToServer(string token)
         {
 
-            MobileNotificationToken t = new MobileNotificationToken();
-            t.Device = "Android";
-            t.Token = p0;
-            t.Email = "";
-            t.SiteId = Int32.Parse(AppConstants.StationId);
-            Preferences.Default.Set("fcmToken", t.Token ?? "");
-            var n = await NotificationServiceCalls.GetInstance().AddNotificationToken(t);
+            MobileNotificationToken notificationToken = new MobileNotificationToken();
+            notificationToken.Device = "Android";
+            notificationToken.Token = token;
+            notificationToken.Email = "";
+            notificationToken.SiteId = Int32.Parse(AppConstants.StationId);
+            Preferences.Default.Set("fcmToken", notificationToken.Token ?? "");
+            await NotificationServiceCalls.GetInstance().AddNotificationToken(notificationToken);
 
         }
         // Treats a foreground or visible process as in use; that choice picks which tap target the
