@@ -108,9 +108,9 @@ namespace dornevel.ViewModel
 
             // Shuffles by ordering on fresh GUIDs and keeps four, so each offline load shows a
             // different random set of at most four podcasts.
-            var podcastaux = App.SqliteDataStore.GetAllDataAsync<PodcastModel>().OrderBy(q => Guid.NewGuid()).Take(4).ToList();
+            var podcasts = App.SqliteDataStore.GetAllDataAsync<PodcastModel>().OrderBy(q => Guid.NewGuid()).Take(4).ToList();
             List<RadioShowViewModel> local_podcast_list = new List<RadioShowViewModel>();
-            foreach (var n in podcastaux)
+            foreach (var n in podcasts)
             {
                 RadioShowViewModel tvm = new RadioShowViewModel();
                 tvm.Title = n.Title;
@@ -122,10 +122,10 @@ namespace dornevel.ViewModel
             PodcastList = local_podcast_list;
 
 
-            var Iimage = App.SqliteDataStore.GetAllDataAsync<ImageRotatorModel>();
+            var images = App.SqliteDataStore.GetAllDataAsync<ImageRotatorModel>();
 
             List<MobileImageRotator> local_image_list = new List<MobileImageRotator>();
-            foreach (var i in Iimage)
+            foreach (var i in images)
             {
                 MobileImageRotator mobileImageRotator = new MobileImageRotator();
                 mobileImageRotator.ImageURL = i.ImageUrl;
@@ -135,14 +135,14 @@ namespace dornevel.ViewModel
             ImageRotator = local_image_list;
 
 
-            var isdata = App.SqliteDataStore.GetAllDataAsync<SiteModel>();
+            var sites = App.SqliteDataStore.GetAllDataAsync<SiteModel>();
             Site site = new Site();
             // Takes the first cached site row; an empty SiteModel table throws here.
-            site.SiteId = isdata[0].SiteId;
-            site.CallLetters = isdata[0].CallLetters;
-            site.Name = isdata[0].Name;
-            site.PhoneNumber = isdata[0].PhoneNumber;
-            site.LocalTimeCode = isdata[0].LocalTimeCode;
+            site.SiteId = sites[0].SiteId;
+            site.CallLetters = sites[0].CallLetters;
+            site.Name = sites[0].Name;
+            site.PhoneNumber = sites[0].PhoneNumber;
+            site.LocalTimeCode = sites[0].LocalTimeCode;
 
             Site = site;
 
@@ -530,12 +530,12 @@ namespace dornevel.ViewModel
             if (Site is null)
             {
                 Site site = new Site();
-                var isdata = App.SqliteDataStore.GetAllDataAsync<SiteModel>();
-                site.SiteId = isdata[0].SiteId;
-                site.CallLetters = isdata[0].CallLetters;
-                site.Name = isdata[0].Name;
-                site.PhoneNumber = isdata[0].PhoneNumber;
-                site.LocalTimeCode = isdata[0].LocalTimeCode;
+                var sites = App.SqliteDataStore.GetAllDataAsync<SiteModel>();
+                site.SiteId = sites[0].SiteId;
+                site.CallLetters = sites[0].CallLetters;
+                site.Name = sites[0].Name;
+                site.PhoneNumber = sites[0].PhoneNumber;
+                site.LocalTimeCode = sites[0].LocalTimeCode;
 
                 Site = site;
             }
