@@ -25,7 +25,7 @@ public partial class App : Application
     /// Set outside this file; while false, the first listen tap shows an interstitial instead of
     /// starting playback.
     /// </summary>
-    public static bool InstestitialPlayed { get; set; }
+    public static bool InterstitialPlayed { get; set; }
     public static IPlayer Player { get; private set; }
     public static IInterstitial Interstitial { get; private set; }
     public static IAppAnalytics AppAnalytics { get; private set; }
@@ -178,7 +178,7 @@ public partial class App : Application
         });
 
         // Playback toggles only after an interstitial has been shown once.
-        if (!Playing && !InstestitialPlayed)
+        if (!Playing && !InterstitialPlayed)
         {
             App.Interstitial.ShowInterstitial();
         }

@@ -27,7 +27,7 @@ namespace App.Tests
         {
             var phone = TestPhone.Get();
             EnsureStopped(phone);
-            dornevel.App.InstestitialPlayed = false; // as on a fresh start
+            dornevel.App.InterstitialPlayed = false; // as on a fresh start
             var shown = new List<string>();
             ListenImage(phone).PropertyChanged += (s, e) =>
             {
@@ -38,7 +38,7 @@ namespace App.Tests
 
             phone.Tap("playCtrl");
 
-            Assert.True(dornevel.App.InstestitialPlayed); // the listener heard finished
+            Assert.True(dornevel.App.InterstitialPlayed); // the listener heard finished
             Assert.True(IndexOf("interstitial shown") >= 0);
             Assert.True(IndexOf("foreground service started: Player (START_SERVICE)") > IndexOf("interstitial shown"));
             Assert.Contains("[STOP, PLAY]", Device.Notifications[100].ToString());

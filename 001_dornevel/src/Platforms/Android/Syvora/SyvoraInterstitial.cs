@@ -35,21 +35,21 @@ namespace dornevel.Platforms.Android.Syvora
         /// </summary>
         public void OnInterstitialClosed(Interstitial p0)
         {
-            App.InstestitialPlayed = false;
+            App.InterstitialPlayed = false;
             Player.instance.Play();
             IsShowing = false;
         }
 
         public void OnInterstitialError(Interstitial p0, int p1)
         {
-            App.InstestitialPlayed = false;
+            App.InterstitialPlayed = false;
             Player.instance.Play();
             IsShowing = false;
         }
 
         public void OnInterstitialFinished(Interstitial p0)
         {
-            App.InstestitialPlayed = true;
+            App.InterstitialPlayed = true;
 
             Player.instance.Play();
             IsShowing = false;
@@ -66,7 +66,7 @@ namespace dornevel.Platforms.Android.Syvora
         public void Show()
         {
 
-            initIntestitial();
+            initInterstitial();
 
             try
             {
@@ -90,7 +90,7 @@ namespace dornevel.Platforms.Android.Syvora
         /// Reuses one Interstitial instance but builds a new request each time, so query parameters
         /// never accumulate across shows.
         /// </summary>
-        private void initIntestitial()
+        private void initInterstitial()
         {
             try
             {
