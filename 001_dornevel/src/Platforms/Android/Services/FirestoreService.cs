@@ -79,12 +79,12 @@ namespace dornevel.Platforms.Android.Services
                         {
                             var images = (JavaList)imagesAsObject;
 
-                            var imageRotadorItems = Enumerable.Range(0, images.Count)
-                                .Select(i => ToImageRotadorItem(images[i] as JavaDictionary))
+                            var imageRotatorItems = Enumerable.Range(0, images.Count)
+                                .Select(i => ToImageRotatorItem(images[i] as JavaDictionary))
                                 .ToList();
                             
-                            Console.WriteLine("FIRESTORE_TEST", imageRotadorItems.ToString());
-                            _callbackAction.Invoke(imageRotadorItems);
+                            Console.WriteLine("FIRESTORE_TEST", imageRotatorItems.ToString());
+                            _callbackAction.Invoke(imageRotatorItems);
                         }
                     }
                 }
@@ -98,7 +98,7 @@ namespace dornevel.Platforms.Android.Services
             /// A null or non-dictionary entry gives an empty item, so the list keeps the same
             /// length and order as the array.
             /// </summary>
-            private ImageRotatorItem ToImageRotadorItem(JavaDictionary dicItem)
+            private ImageRotatorItem ToImageRotatorItem(JavaDictionary dicItem)
             {
                 var obj = new ImageRotatorItem();
                 if (dicItem != null)
