@@ -101,10 +101,10 @@ namespace Library.Tests
             Assert.False(await api.DeleteDataApiAsync("items/remove", None, 5));
             var fresh = await api.PostDataApiAsyncSingle<Item, Filter>("items/one", None, new Filter());
             Assert.Equal((0, null), (fresh.Id, fresh.Name));
-            // The PUT list overload swallows the parse failure; the others rethrow it as a plain Exception.
-            Assert.Empty(await api.PutDataApiAsync("items/save", None, new List<Item>()));
+            // A failed parse or request is rethrown as a plain Exception.
             await Assert.ThrowsAsync<Exception>(() => api.PostDataApiAsync("items/add", None, new Item()));
             await Assert.ThrowsAsync<Exception>(() => api.PutDataApiAsync("items/save", None, new Item()));
+            await Assert.ThrowsAsync<Exception>(() => api.PutDataApiAsync("items/save", None, new List<Item>()));
             await Assert.ThrowsAsync<Exception>(() => api.GetDataFromApiAsync<Item>("items", None));
             await Assert.ThrowsAsync<Exception>(() => api.GetDataFromApiSingle<Item>("items/7", None));
         }

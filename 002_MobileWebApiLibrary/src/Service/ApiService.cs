@@ -577,8 +577,8 @@ namespace MobileWebApiLibrary.Service
 
 
         /// <summary>
-        /// Unlike the other helpers, failures here are swallowed and the caller gets an empty list,
-        /// or null if the body was JSON null.
+        /// Same as the single-entity overload, but the whole list is serialized as a JSON array
+        /// body.
         /// </summary>
         public async Task<List<T>> PutDataApiAsync<T>(string url, Dictionary<string, string> parameters, List<T> entitity)
         {
@@ -611,19 +611,19 @@ namespace MobileWebApiLibrary.Service
                 returnList = JsonConvert.DeserializeObject<List<T>>(jsonString);
 
             }
-            catch (HttpRequestException )
+            catch (HttpRequestException httpEx)
             {
-              
+                throw new Exception(httpEx.Message);
             }
 
-            catch (JsonSerializationException )
+            catch (JsonSerializationException exc)
             {
-               
+                throw new Exception(exc.Message);
             }
 
-            catch (Exception )
+            catch (Exception exc)
             {
-                
+                throw new Exception(exc.Message ?? "");
             }
             return returnList;
         }
