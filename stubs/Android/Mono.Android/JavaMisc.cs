@@ -23,6 +23,10 @@ namespace Java.IO
     public class DataInputStream : InputStream
     {
     }
+
+    public class FileInputStream : InputStream
+    {
+    }
 }
 
 namespace Java.Net

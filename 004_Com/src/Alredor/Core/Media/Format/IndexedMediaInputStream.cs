@@ -149,20 +149,16 @@ public abstract class IndexedMediaInputStream : global::Com.Alredor.Core.Media.F
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.alredor.core.media.format']/class[@name='IndexedMediaInputStream']/constructor[@name='IndexedMediaInputStream' and count(parameter)=2 and parameter[1][@type='java.io.FileInputStream'] and parameter[2][@type='com.alredor.core.media.format.index.MediaIndex']]"
 	[Register (".ctor", "(Ljava/io/FileInputStream;Lcom/alredor/core/media/format/index/MediaIndex;)V", "")]
-	public unsafe IndexedMediaInputStream (global::System.IO.Stream stream, global::Com.Alredor.Core.Media.Format.Index.MediaIndex? index) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe IndexedMediaInputStream (global::Java.IO.FileInputStream stream, global::Com.Alredor.Core.Media.Format.Index.MediaIndex? index) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A derived managed type activated from Java already has a peer handle here; returning
 		// early keeps a second Java object from being created for it.
 		if (Handle != IntPtr.Zero)
 			return;
 
-		// The stream is wrapped as a Java InputStream local reference, although the JNI signature
-		// declares FileInputStream; the Java constructor receives whatever object the adapter
-		// produces.
-		IntPtr native_stream = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (stream);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_stream);
+			__args [0] = new JniArgumentValue ((stream == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stream).Handle);
 			// A null index is passed to Java as a null reference rather than raising here.
 			__args [1] = new JniArgumentValue (index == null ? IntPtr.Zero : ((global::Java.Lang.Object) index).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/io/FileInputStream;Lcom/alredor/core/media/format/index/MediaIndex;)V", GetType (), __args);
@@ -172,9 +168,6 @@ public abstract class IndexedMediaInputStream : global::Com.Alredor.Core.Media.F
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/io/FileInputStream;Lcom/alredor/core/media/format/index/MediaIndex;)V", this, __args);
 		} finally {
-			// The local reference from the adapter is always released, even when construction
-			// throws, so repeated construction cannot exhaust the JNI local reference table.
-			JNIEnv.DeleteLocalRef (native_stream);
 			// Keeps the managed stream and index reachable until the Java call returns, since only
 			// raw handles were passed and the collector could otherwise finalize them mid-call.
 			global::System.GC.KeepAlive (stream);

@@ -113,7 +113,7 @@ namespace Com.Alredor.Core.Media.Format.Mp3 {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.alredor.core.media.format.mp3']/class[@name='MP3InputStream']/constructor[@name='MP3InputStream' and count(parameter)=2 and parameter[1][@type='java.io.FileInputStream'] and parameter[2][@type='com.alredor.core.media.format.index.MediaIndex']]"
 		[Register (".ctor", "(Ljava/io/FileInputStream;Lcom/alredor/core/media/format/index/MediaIndex;)V", "")]
-		public unsafe MP3InputStream (global::System.IO.Stream stream, global::Com.Alredor.Core.Media.Format.Index.MediaIndex theIndex)
+		public unsafe MP3InputStream (global::Java.IO.FileInputStream stream, global::Com.Alredor.Core.Media.Format.Index.MediaIndex theIndex)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java-side subclass constructor already created the peer,
@@ -121,12 +121,9 @@ namespace Com.Alredor.Core.Media.Format.Mp3 {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			// The managed Stream is wrapped as a java.io.InputStream, even though the registered
-			// Java signature asks for a FileInputStream.
-			IntPtr native_stream = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (stream);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_stream);
+				__args [0] = new JniArgumentValue ((stream == null) ? IntPtr.Zero : ((global::Java.Lang.Object) stream).Handle);
 				// A null index is passed to Java as a null reference rather than rejected here.
 				__args [1] = new JniArgumentValue ((theIndex == null) ? IntPtr.Zero : ((global::Java.Lang.Object) theIndex).Handle);
 				// Creation is split into Start and Finish so the handle is attached with SetHandle
@@ -136,9 +133,6 @@ namespace Com.Alredor.Core.Media.Format.Mp3 {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/io/FileInputStream;Lcom/alredor/core/media/format/index/MediaIndex;)V", this, __args);
 			} finally {
-				// Only the temporary adapter reference is released; the Java object holds its own
-				// reference to the stream.
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_stream);
 				// Keeps the arguments reachable until the JNI call has returned, so the GC cannot
 				// finalize them while Java still uses their handles.
 				GC.KeepAlive (stream);
